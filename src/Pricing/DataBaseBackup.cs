@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Data.OleDb;
+using SOLROTIA;
 namespace Pricing
 {
    public  class DatabaseBackup

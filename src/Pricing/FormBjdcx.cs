@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient; 
 using System.Data.OleDb;
 
+using SOLROTIA;
 namespace Pricing
 {
 	/// <summary>
@@ -45,7 +46,7 @@ namespace Pricing
 		private DBConnect dbc;
 		private System.Data.DataSet dataset;
 		private System.Data.DataSet dataset1;
-		private Pricing.DBFactory dbf=new Pricing.DBFactory();  
+		private DBFactory dbf=new DBFactory();  
 		private System.Data.DataTable datatable;
 		private System.Data.DataSet dataset2;
 		private string curgdid;
@@ -65,7 +66,7 @@ namespace Pricing
 		private System.Windows.Forms.ToolStripMenuItem A5横向精简;
 		private System.Windows.Forms.ToolStripMenuItem A5纵向精简;
 		private System.ComponentModel.IContainer components;
-		Pricing.OtherOption oo=new Pricing.OtherOption();
+		OtherOption oo=new OtherOption();
 
 		public FormBjdcx()
 		{

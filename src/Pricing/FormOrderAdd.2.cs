@@ -4,11 +4,11 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.Sql;
 
+using SOLROTIA;
 namespace Pricing
 {
     public partial class FormOrderAdd : System.Windows.Forms.Form
     {
-        private System.ComponentModel.IContainer components = null;
         //业务逻辑类
         OtherOption OtherOptions = new OtherOption();
         //数据库工厂

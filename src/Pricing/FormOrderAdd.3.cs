@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
+using SOLROTIA;
 namespace Pricing
 {
     public partial class FormOrderAdd : Form

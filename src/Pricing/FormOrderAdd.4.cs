@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Management;
 
+using SOLROTIA;
 namespace Pricing
 {
 	public partial class FormOrderAdd :System.Windows.Forms.Form

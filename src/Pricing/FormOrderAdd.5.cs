@@ -5,6 +5,7 @@ using System.Data.OleDb;
 using Microsoft.Reporting.WinForms;
 using System.Management;         //管理硬件设备并获取硬件设备的服务
 
+using SOLROTIA;
 namespace Pricing
 {
     /// <summary>

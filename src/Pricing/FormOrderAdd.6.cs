@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 
+using SOLROTIA;
 namespace Pricing
 {
     public partial class FormOrderAdd : Form

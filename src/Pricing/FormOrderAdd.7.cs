@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Data.Odbc;
 
 
+using SOLROTIA;
 namespace Pricing
 {
 	public partial class FormOrderAdd : System.Windows.Forms.Form

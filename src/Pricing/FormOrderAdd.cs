@@ -2,6 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 
 
+using SOLROTIA;
 namespace Pricing 
 {
 	public partial class FormOrderAdd : System.Windows.Forms.Form
@@ -258,27 +259,5 @@ namespace Pricing
 		/// </summary>
 		private string curselsqlstr;
 
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-		protected override void Dispose( bool disposing )
-		{
-			// disposing is true only when Dispose() is called explicitly. On the finalizer path it
-			// is false, and the managed components must not be touched then.
-			if( disposing )
-			{
-				// components can be null when the form owns no container. Without this check,
-				// disposing such a form would throw.
-				if (components != null) 
-				{
-					// Disposing the container also disposes every component registered in it, such
-					// as the context menu strip.
-					components.Dispose();
-				}
-			}
-			// This must run on both paths so the base Form releases its window handle and child
-			// controls. Skipping it would leak them.
-			base.Dispose( disposing );
-		}
 	}
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Management;
 
+using SOLROTIA;
 namespace Pricing
 {
 	public partial class FormQuoteAdd : System.Windows.Forms.Form

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using SOLROTIA;
 namespace Pricing
 {
     public partial class FormQuoteAdd : Form

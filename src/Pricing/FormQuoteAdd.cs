@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using System.Management;
 
+using SOLROTIA;
 namespace Pricing
 {
     public partial class FormQuoteAdd : Form

@@ -8,6 +8,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 
+using SOLROTIA;
 namespace Pricing
 {
 	/// <summary>

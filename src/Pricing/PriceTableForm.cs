@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data;
 
+using SOLROTIA;
 namespace Pricing
 {
 	public class PriceTableForm : System.Windows.Forms.Form

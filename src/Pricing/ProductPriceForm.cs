@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 
+using SOLROTIA;
 namespace Pricing
 {
 	/// <summary>

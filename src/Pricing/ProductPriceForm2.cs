@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Data;
 
+using SOLROTIA;
 namespace Pricing
 {
 	/// <summary>

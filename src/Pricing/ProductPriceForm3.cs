@@ -5,6 +5,7 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 
+using SOLROTIA;
 namespace Pricing
 {
 	public class ProductPriceForm3 : System.Windows.Forms.Form

@@ -3,6 +3,7 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 
+using SOLROTIA;
 namespace Pricing
 {
     public class ProductPriceForm4 : Form

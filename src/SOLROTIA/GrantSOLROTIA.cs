@@ -70,6 +70,13 @@ namespace SOLROTIA
         public static int qtcssz = 0;
         public static int cpxltj = 0;
         public static int fsgd =0 ;
+        // 报价单权限（报价单各窗体读取）
+        public static int xkbjd = 0;
+        public static int xgbjd = 0;
+        public static int scbjd = 0;
+        public static int shbjd = 0;
+        public static int fsbjd = 0;
+        public static int dybjd = 0;
         public static string MD5(string str)
         {
             MD5 md5 = new MD5CryptoServiceProvider();

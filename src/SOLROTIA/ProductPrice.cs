@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using SOLROTIA;
 
 namespace SOLROTIA
@@ -31,6 +32,49 @@ namespace SOLROTIA
      
            return price;
             
+        }
+
+        // 印前、制版、纸张、印费、印后价格表（SOLROTIAPrice1..5）的起价与成本单价
+        public static float PreStartPrice(string strproduct)
+        {
+            return Lookup("起价", "SOLROTIAPrice1", "产品编号", strproduct);
+        }
+
+        public static float PreCostPrice(string strproduct)
+        {
+            return Lookup("成本单价", "SOLROTIAPrice1", "产品编号", strproduct);
+        }
+
+        public static float PlateCostPrice(string strproduct)
+        {
+            return Lookup("成本单价", "SOLROTIAPrice2", "产品编号", strproduct);
+        }
+
+        public static float PaperCostPrice(string strpaper)
+        {
+            return Lookup("成本单价", "SOLROTIAPrice3", "纸张编号", strpaper);
+        }
+
+        public static float PrintCostPrice(string strmachine)
+        {
+            return Lookup("成本单价", "SOLROTIAPrice4", "机器编号", strmachine);
+        }
+
+        public static float AfterCostPrice(string strproduct)
+        {
+            return Lookup("成本单价", "SOLROTIAPrice5", "产品编号", strproduct);
+        }
+
+        private static float Lookup(string column, string table, string keycolumn, string key)
+        {
+            using (SqlConnection conn = new SqlConnection(connection.sqlconnectionstring))
+            using (SqlCommand cmd = new SqlCommand("select " + column + " from " + table + " where " + keycolumn + "=@key", conn))
+            {
+                cmd.Parameters.AddWithValue("@key", key);
+                conn.Open();
+                object v = cmd.ExecuteScalar();
+                return v == null || v is System.DBNull || v.ToString() == "" ? 0 : float.Parse(v.ToString());
+            }
         }
     }
 }

@@ -48,6 +48,16 @@ namespace SOLROTIA
            }
         }
 
+        /// <summary>
+        /// 用户数量
+        /// </summary>
+        public int UserNum()
+        {
+            DataSet userset = new DataSet();
+            new DBFactory().CreatConnect().FillDataset("select count(*) from SOLROTIAUser", "usernum", userset);
+            return System.Convert.ToInt32(userset.Tables["usernum"].Rows[0][0]);
+        }
+
         public string GetCpuID()
         {
             try
