@@ -103,7 +103,8 @@ namespace SOLROTIA
 
 		private void Formlink_Load(object sender, System.EventArgs e)
 		{
-			
+			// 首次安装（还没有 config.ini）时显示创建数据库按钮
+			button1.Visible = !System.IO.File.Exists(Program.IniPath);
 		}
 		#endregion
 
@@ -209,8 +210,7 @@ namespace SOLROTIA
 		}
 		#region InitializeComponent
 		/// <summary>
-		/// button1 is hidden at the end of this method, so the create step runs only if code
-		/// elsewhere shows the button.
+		/// button1 is hidden at the end of this method; Formlink_Load shows it on first install.
 		/// </summary>
 		private void InitializeComponent()
 		{

@@ -1,0 +1,65 @@
+// Test helper: drives the program's forms the way a user would and closes each message box
+// the code shows, keeping its text so that a test can read it.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SOLROTIA.Tests
+{
+    static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        static readonly List<string> messages = new List<string>();
+
+        static Ui()
+        {
+            Application.Idle += CloseMessageBoxes;
+        }
+
+        static void CloseMessageBoxes(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    messages.Add((string)f.GetType().GetField("msgbox_text", All).GetValue(f));
+                    f.Close();
+                }
+            }
+        }
+
+        /// <summary>Runs the action and returns the texts of the message boxes it showed.</summary>
+        public static List<string> Messages(Action action)
+        {
+            messages.Clear();
+            action();
+            return new List<string>(messages);
+        }
+
+        /// <summary>Calls a form's event handler, as a click on its control does.</summary>
+        public static List<string> Click(object form, string handler)
+        {
+            MethodInfo m = form.GetType().GetMethod(handler, All);
+            return Messages(() =>
+            {
+                try { m.Invoke(form, new object[] { form, EventArgs.Empty }); }
+                catch (TargetInvocationException e) { throw e.InnerException; }
+            });
+        }
+
+        public static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, All).GetValue(form);
+        }
+
+        public static void Set(object form, string field, string text)
+        {
+            Get<Control>(form, field).Text = text;
+        }
+    }
+}
