@@ -2055,7 +2055,7 @@ namespace SOLROTIA
         private void cmdbc_Click(object sender, System.EventArgs e)
         {
             float num3;
-            if(!SOLROTIA.connection.onlyview)
+            if(SOLROTIA.connection.onlyview)
             {
                 MessageBox.Show("机器代码不符仅供浏览，请重新申请序列号，support@printdesk.example！");
             }
