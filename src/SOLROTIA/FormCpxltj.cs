@@ -129,7 +129,7 @@ namespace SOLROTIA
             dgscsg.SetDataBinding(dataset, "DataSet1_SOLROTIAOrderDetail");
             dgscsg.ReadOnly = true;
             ts.MappingName = "DataSet1_SOLROTIAOrderDetail";
-            dgscsg.TableStyles.Add(ts);
+            if (!dgscsg.TableStyles.Contains(ts)) dgscsg.TableStyles.Add(ts);
             // Width 0 hides the 打折 column, so the grid shows prices without discount. This lookup
             // needs an 打折 column in SOLROTIAOrderDetail.
             dgscsg.TableStyles["DataSet1_SOLROTIAOrderDetail"].GridColumnStyles["打折"].Width = 0;
