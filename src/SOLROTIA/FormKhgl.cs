@@ -995,8 +995,7 @@ namespace SOLROTIA
             dbc.FillDataset("select distinct(会员级别) from SOLROTIACustomer  ", "hy", dataset1);
 			foreach(System.Data.DataRow dr in dataset1.Tables["hy"].Rows)
                 combhyjb1.Items.Add(dr[0].ToString());
-            // Only 总经理 and 经理 may edit. Selecting a row re-enables the button for everyone,
-            // though.
+            // Only 总经理 and 经理 may edit.
             if (connection.curzw != "总经理" && connection.curzw != "经理") {
                     cmdmod.Enabled=false;
             } else {
@@ -1050,9 +1049,8 @@ namespace SOLROTIA
 			dgscsg.ReadOnly = true;
 			ts.MappingName = "zdsb";
 			dgscsg.SetDataBinding(dataset,"zdsb");
-			// The same style object is added on every reload. A second Add with the same
-			// MappingName may throw.
-			dgscsg.TableStyles.Add(ts);
+			if(!dgscsg.TableStyles.Contains(ts))
+				dgscsg.TableStyles.Add(ts);
 			// The widths assume the column order of SOLROTIACustomer as returned by "select *": columns
 			// 1, 9 to 15 and 17 to 24 are hidden. Columns 0, 2 to 8, 16 and 25 stay visible. A
 			// table with fewer than 25 columns makes these lines throw.
@@ -1271,11 +1269,11 @@ namespace SOLROTIA
 				this.txtzynr.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,19].ToString();
 				this.txtgsxz.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,20].ToString();
 				this.txtgsgm.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,21].ToString();
-				this.dtdjrq.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,22].ToString();
-				this.dtbgrq.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,23].ToString();
+				this.dtdjrq.Value=DateTime.Parse(this.dgscsg[this.dgscsg.CurrentRowIndex,22].ToString());
+				this.dtbgrq.Value=DateTime.Parse(this.dgscsg[this.dgscsg.CurrentRowIndex,23].ToString());
 				this.txtbz.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,24].ToString();
                 txthykh.Text = dgscsg[dgscsg.CurrentRowIndex, 25].ToString();
-				cmdmod.Enabled=true;
+				cmdmod.Enabled=connection.curzw=="总经理"||connection.curzw=="经理";
 				cmddel.Enabled=true;
 			}
 		}
@@ -1371,11 +1369,13 @@ namespace SOLROTIA
 				// form.
 				if(formstr=="FormAddgd")
 				{
+					// The card number goes first: FormAddgd looks the customer up by it and clears
+					// the customer when the card finds no single row.
+					((FormAddgd)Owner).txthykh.Text = this.dgscsg[this.dgscsg.CurrentRowIndex, 25].ToString();
 					((FormAddgd)Owner).txtkhmc.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,0].ToString();
 					try
 					{
 						((FormAddgd)Owner).txtzk.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,16].ToString();
-                        ((FormAddgd)Owner).txthykh.Text = this.dgscsg[this.dgscsg.CurrentRowIndex, 25].ToString();
 					}
 					catch(Exception eka)
 					{
@@ -1431,11 +1431,11 @@ namespace SOLROTIA
 				this.txtzynr.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,19].ToString();
 				this.txtgsxz.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,20].ToString();
 				this.txtgsgm.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,21].ToString();
-				this.dtdjrq.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,22].ToString();
-				this.dtbgrq.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,23].ToString();
+				this.dtdjrq.Value=DateTime.Parse(this.dgscsg[this.dgscsg.CurrentRowIndex,22].ToString());
+				this.dtbgrq.Value=DateTime.Parse(this.dgscsg[this.dgscsg.CurrentRowIndex,23].ToString());
 				this.txtbz.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,24].ToString();
                 txthykh.Text = dgscsg[dgscsg.CurrentRowIndex, 25].ToString();
-				cmdmod.Enabled=true;
+				cmdmod.Enabled=connection.curzw=="总经理"||connection.curzw=="经理";
 				cmddel.Enabled=true;
 			}
 		}
@@ -1459,11 +1459,13 @@ namespace SOLROTIA
 			{
 				if(formstr=="FormAddgd")
 				{
+					// The card number goes first: FormAddgd looks the customer up by it and clears
+					// the customer when the card finds no single row.
+					((FormAddgd)Owner).txthykh.Text = this.dgscsg[this.dgscsg.CurrentRowIndex, 25].ToString();
 					((FormAddgd)Owner).txtkhmc.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,0].ToString();
 					try
 					{
 						((FormAddgd)Owner).txtzk.Text=this.dgscsg[this.dgscsg.CurrentRowIndex,16].ToString();
-                        ((FormAddgd)Owner).txthykh.Text = this.dgscsg[this.dgscsg.CurrentRowIndex, 25].ToString();
 					}
 					catch(Exception eka)
 					{
