@@ -62,6 +62,10 @@ namespace SOLROTIA.Tests
             Ui.Set(f, "txtgsmc", "乙公司");
             Ui.Set(f, "txtlxr", "李");
             Assert.Equal(new[] { "该工作完成" }, Ui.Click(f, "cmdadd_Click"));
+            Ui.Set(f, "txtgsmc", "丙公司");
+            Ui.Set(f, "txthkq", "两月");
+            Assert.StartsWith("没有选择工单,或者数据输入错误：", Ui.Click(f, "cmdadd_Click").Single());
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("select count(*) from SOLROTIACustomer")));
             Assert.Equal(2L, Convert.ToInt64(Audit("客户设置", "添加")));
             Assert.Equal("8", Db.Scalar("select 折扣 from SOLROTIACustomer where 公司名称='甲公司'"));
 
@@ -148,6 +152,129 @@ namespace SOLROTIA.Tests
             Assert.Equal(new[] { "P1", "9" }, new[] { a.txtbh2.Text, a.txtdj2.Text });
             Assert.False(a.checkBox2.Checked);
             Assert.Empty(Application.OpenForms.OfType<Formcpjgb>());
+            a.Close();
+        }
+
+        [Fact]
+        public void ProductPricesAreAddedQueriedEditedAndDeletedFromTheMenu()
+        {
+            Db.Fresh();
+            Db.LoginAs("zhang", "总经理");
+            Formcpjgb f = Open<Formcpjgb>("产品价格表");
+            foreach (string[] p in new[] { new[] { "P1", "A4" }, new[] { "P2", "A5" } })
+            {
+                Ui.Set(f, "txtbh", p[0]);
+                Ui.Set(f, "combzl", "名片");
+                Ui.Set(f, "combcl", "铜版纸");
+                Ui.Set(f, "combys", "彩色");
+                Ui.Set(f, "combdsm", "双面");
+                Ui.Set(f, "combcc", p[1]);
+                Ui.Set(f, "txtdj", "10");
+                Ui.Set(f, "txtcbdj", "6.5");
+                Assert.Equal(new[] { "该工作完成" }, Ui.Click(f, "cmdadd_Click"));
+            }
+            Assert.Equal(6.5, Convert.ToDouble(Db.Scalar("select 成本单价 from SOLROTIAPrice where 产品编号='P2'")));
+            foreach (string[] q in new[] { new[] { "combzl1", "名片" }, new[] { "combcl1", "铜版纸" }, new[] { "combys1", "彩色" }, new[] { "combdsm1", "双面" }, new[] { "combcc1", "A4" } })
+                Ui.Set(f, q[0], q[1]);
+            Ui.Click(f, "cmdfind_Click");
+            Assert.Equal("P1", Grid(f, "dgzdsb").Rows.Cast<DataRow>().Single()[0]);
+            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Assert.Equal("A4", Ui.Get<ComboBox>(f, "combcc").Text);
+            Ui.Set(f, "txtdj", "12");
+            Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "cmdmod_Click"));
+            Assert.Equal(12.0, Convert.ToDouble(Db.Scalar("select 单价 from SOLROTIAPrice where 产品编号='P1'")));
+            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Assert.Equal(new[] { "删除完成！" }, Ui.Click(f, "cmddel_Click"));
+            Assert.Equal("P2", Db.Scalar("select 产品编号 from SOLROTIAPrice"));
+            f.Close();
+        }
+
+        [Fact]
+        public void CustomerPricesNeedACustomerAndAProductAndAreQueriedEditedAndDeleted()
+        {
+            Db.Fresh();
+            Db.LoginAs("zhang", "总经理");
+            Customer("甲公司", "", "10", "");
+            Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价) values ('P1','名片',10)");
+            Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价) values ('P2','传单',20)");
+            CustomerPricesForm f = Open<CustomerPricesForm>("客户特定产品价格表");
+            Ui.Set(f, "txtdj", "9");
+            Assert.StartsWith("没有选择产品,或者数据输入错误：", Ui.Click(f, "cmdadd_Click").Single());
+            ListBox products = Ui.Get<ListBox>(f, "listBoxPrice");
+            Ui.Get<ListBox>(f, "listBoxCustomer").SelectedIndex = 0;
+            for (int i = 0; i < 2; i++)
+            {
+                products.SelectedIndex = i;
+                Assert.Equal(new[] { "该工作完成" }, Ui.Click(f, "cmdadd_Click"));
+                Ui.Set(f, "txtdj", "9");
+            }
+            Ui.Set(f, "combgsmc1", "甲");
+            Ui.Set(f, "txtbh", "P1");
+            Ui.Click(f, "cmdfind_Click");
+            Assert.Equal("P1", Grid(f, "dgzdsb").Rows.Cast<DataRow>().Single()[1]);
+            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Assert.StartsWith("P1|", products.SelectedItem.ToString());
+            Ui.Set(f, "txtdj", "8.5");
+            Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "cmdmod_Click"));
+            Assert.Equal(8.5f, new CustomerProductPrice().Price("甲公司", "P1"));
+            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Assert.Equal(new[] { "删除完成！" }, Ui.Click(f, "cmddel_Click"));
+            Assert.Equal(-1f, new CustomerProductPrice().Price("甲公司", "P1"));
+            Assert.Equal(9f, new CustomerProductPrice().Price("甲公司", "P2"));
+            f.Close();
+        }
+
+        [Fact]
+        public void DetailSizesAndMaterialsAreAddedRenamedAndDeletedWithTheirAudit()
+        {
+            Db.Fresh();
+            Db.LoginAs("zhang", "总经理");
+            foreach (string[] job in new[] { new[] { "订单细节尺寸", "SOLROTIADetailSize", "尺寸" }, new[] { "订单细节材料", "SOLROTIADetailStuff", "材料" } })
+            {
+                Form f = job[0] == "订单细节尺寸" ? (Form)Open<FormDetailSize>(job[0]) : Open<FormOrderDetailStuff>(job[0]);
+                Ui.Set(f, "comblb", "旧");
+                Assert.Equal(new[] { "该添加完成" }, Ui.Click(f, "cmdadd_Click"));
+                Pick(f, "dgckmc", 0, "dgckmc_Click");
+                Ui.Set(f, "comblb", "新");
+                Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "cmdmod_Click"));
+                Assert.Equal("新", Db.Scalar("select " + job[2] + " from " + job[1]));
+                Pick(f, "dgckmc", 0, "dgckmc_Click");
+                Assert.Equal(new[] { "删除完成！" }, Ui.Click(f, "cmdcls_Click"));
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from " + job[1])));
+                foreach (string action in new[] { "添加", "修改", "删除" })
+                    Assert.Equal(1L, Convert.ToInt64(Audit(job[0] + "设置", action)));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void TheSavedCommissionPercentIsWhatTheOrdersSumUses()
+        {
+            Db.Fresh();
+            Db.LoginAs("zhang", "总经理");
+            Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价,成本单价) values ('P1','名片',10,6)");
+            FormOption f = Open<FormOption>("其他参数设置");
+            Assert.Equal("5", Ui.Get<TextBox>(f, "txtywytcbl").Text);
+            Ui.Set(f, "txtywytcbl", "8");
+            Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "button1_Click"));
+            Assert.Equal(1L, Convert.ToInt64(Audit("其他参数设置", "确定")));
+            f.Close();
+
+            FormAddgd a = Open<FormAddgd>("新开工单");
+            Assert.Equal("8%", Ui.Get<TextBox>(a, "txtywytcbl").Text);
+            // 100 at 10 with cost 6, discount 8 on the line: list 1000, quoted 800, profit
+            // (10-6)*100 - 1000 + 800 = 200, commission 8% = 16.
+            Ui.Messages(() =>
+            {
+                a.txtbh1.Text = "P1";
+                a.txtdj1.Text = "10";
+                Ui.Set(a, "txtsl1", "100");
+                a.txtzk.Text = "8";
+                a.checkBox1.Checked = true;
+            });
+            Assert.Equal("800", Ui.Get<TextBox>(a, "txtbjzj").Text);
+            Ui.Click(a, "button7_Click");
+            Assert.Equal(16.0, double.Parse(Ui.Get<TextBox>(a, "txtsjtc").Text), 3);
             a.Close();
         }
     }
