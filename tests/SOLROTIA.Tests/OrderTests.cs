@@ -113,7 +113,7 @@ namespace SOLROTIA.Tests
             Assert.Equal("审核订单", Db.Scalar("select 窗体 from SOLROTIAAudit order by 编号 desc"));
             f.Close();
         }
-    
+
         static string Day(int back) { return DateTime.Now.AddDays(-back).ToString("yyyy-MM-dd HH:mm:ss"); }
 
         static void Order(string id, string name, string ywy, int back, string kh, string fkzq, string pjlx, int sh, string jhfs)
