@@ -573,7 +573,7 @@ namespace SOLROTIA
 				combyg.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combjlcf.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,4].ToString());
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
 				cmddel.Enabled=true;
 				cmdmod.Enabled=true;
@@ -639,7 +639,7 @@ namespace SOLROTIA
 				combyg.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combjlcf.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,4].ToString());
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
 				cmddel.Enabled=true;
 				cmdmod.Enabled=true;

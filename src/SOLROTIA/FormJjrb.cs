@@ -588,7 +588,7 @@ namespace SOLROTIA
 			combgx.Text=dgzdsb[dgzdsb.CurrentRowIndex,2].ToString();
 			txtsl.Text=dgzdsb[dgzdsb.CurrentRowIndex,3].ToString();
 			combczy.Text=dgzdsb[dgzdsb.CurrentRowIndex,4].ToString();
-			dtjlrq.Text=dgzdsb[dgzdsb.CurrentRowIndex,5].ToString();
+			dtjlrq.Value=DateTime.Parse(dgzdsb[dgzdsb.CurrentRowIndex,5].ToString());
 			txtbz.Text=dgzdsb[dgzdsb.CurrentRowIndex,6].ToString();
 			cmdmod.Enabled	=true;
 			cmddel.Enabled=true;
@@ -718,7 +718,7 @@ namespace SOLROTIA
 			combgx.Text=dgzdsb[dgzdsb.CurrentRowIndex,2].ToString();
 			txtsl.Text=dgzdsb[dgzdsb.CurrentRowIndex,3].ToString();
 			combczy.Text=dgzdsb[dgzdsb.CurrentRowIndex,4].ToString();
-			dtjlrq.Text=dgzdsb[dgzdsb.CurrentRowIndex,5].ToString();
+			dtjlrq.Value=DateTime.Parse(dgzdsb[dgzdsb.CurrentRowIndex,5].ToString());
 			txtbz.Text=dgzdsb[dgzdsb.CurrentRowIndex,6].ToString();
 			cmdmod.Enabled	=true;
 			cmddel.Enabled=true;

@@ -633,7 +633,7 @@ namespace SOLROTIA
 				curgdid = dgscsg[dgscsg.CurrentRowIndex,0].ToString();
 				combyg.Text = dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				comblb.Text = dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfsrq.Text = dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfsrq.Value = DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtts.Text =dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtbz.Text = dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				combsfdx.Text = dgscsg[dgscsg.CurrentRowIndex,5].ToString();
@@ -662,7 +662,7 @@ namespace SOLROTIA
 				curgdid = dgscsg[dgscsg.CurrentRowIndex,0].ToString();
 				combyg.Text = dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				comblb.Text = dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfsrq.Text = dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfsrq.Value = DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtts.Text =dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtbz.Text = dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				combsfdx.Text = dgscsg[dgscsg.CurrentRowIndex,5].ToString();

@@ -258,10 +258,10 @@ namespace SOLROTIA
 				txtwxdh.Text=curgdid;
 				txtwxmc.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combgys.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfdrq.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfdrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtypsl.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtcpcc.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
-				dtjhrq.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
+				dtjhrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,6].ToString());
 				txtzj.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				combfkzt.Text=dgscsg[dgscsg.CurrentRowIndex,8].ToString(); 
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,9].ToString(); 
@@ -278,10 +278,10 @@ namespace SOLROTIA
 				txtwxdh.Text=curgdid; 
 				txtwxmc.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combgys.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfdrq.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfdrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtypsl.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtcpcc.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
-				dtjhrq.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
+				dtjhrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,6].ToString());
 				txtzj.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				combfkzt.Text=dgscsg[dgscsg.CurrentRowIndex,8].ToString(); 
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,9].ToString(); 

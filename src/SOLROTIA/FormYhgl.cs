@@ -733,7 +733,7 @@ namespace SOLROTIA
 			dgscsg.SetDataBinding(dataset,"zdsb");
 			dgscsg.ReadOnly=true;
 			ts.MappingName="zdsb";
-			dgscsg.TableStyles.Add(ts);
+			if(!dgscsg.TableStyles.Contains(ts)) dgscsg.TableStyles.Add(ts);
 			// Column 1 holds the password hash, and columns 9 to 22 hold detail fields. Setting
 			// their width to 0 hides them in the list but keeps them readable. The result set
 			// needs at least 23 columns, or these indexes throw.
@@ -920,11 +920,11 @@ namespace SOLROTIA
 				combzw.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
 
 				txtygzh.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
-				dtrcrq.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
-				dtlcrq.Text=dgscsg[dgscsg.CurrentRowIndex,8].ToString();
+				dtrcrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,7].ToString());
+				dtlcrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,8].ToString());
 				txtsj.Text=dgscsg[dgscsg.CurrentRowIndex,9].ToString();
 				txtsfzh.Text=dgscsg[dgscsg.CurrentRowIndex,10].ToString();
-				dtcsrq.Text=dgscsg[dgscsg.CurrentRowIndex,11].ToString();
+				dtcsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,11].ToString());
 				txtqx.Text=dgscsg[dgscsg.CurrentRowIndex,12].ToString();
 				combhf.Text=dgscsg[dgscsg.CurrentRowIndex,13].ToString();
 				txtjg.Text=dgscsg[dgscsg.CurrentRowIndex,14].ToString();
@@ -981,11 +981,11 @@ namespace SOLROTIA
 				combzw.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
 
 				txtygzh.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
-				dtrcrq.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
-				dtlcrq.Text=dgscsg[dgscsg.CurrentRowIndex,8].ToString();
+				dtrcrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,7].ToString());
+				dtlcrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,8].ToString());
 				txtsj.Text=dgscsg[dgscsg.CurrentRowIndex,9].ToString();
 				txtsfzh.Text=dgscsg[dgscsg.CurrentRowIndex,10].ToString();
-				dtcsrq.Text=dgscsg[dgscsg.CurrentRowIndex,11].ToString();
+				dtcsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,11].ToString());
 				txtqx.Text=dgscsg[dgscsg.CurrentRowIndex,12].ToString();
 				combhf.Text=dgscsg[dgscsg.CurrentRowIndex,13].ToString();
 				txtjg.Text=dgscsg[dgscsg.CurrentRowIndex,14].ToString();

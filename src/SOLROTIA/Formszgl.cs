@@ -470,7 +470,7 @@ namespace  SOLROTIA
 			//设置dgdata的表类型
 			ts.MappingName="DataSet1_VDPSExpense";
 			dgscsg.SetDataBinding(dataset,"DataSet1_VDPSExpense");
-			dgscsg.TableStyles.Add(ts);
+			if(!dgscsg.TableStyles.Contains(ts)) dgscsg.TableStyles.Add(ts);
 			dgscsg.TableStyles["DataSet1_VDPSExpense"].GridColumnStyles[7].Width=0;
 		}
 
@@ -582,7 +582,7 @@ namespace  SOLROTIA
 				combzl.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				combsrzc.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,5].ToString());
 				combjlr.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				cmdmod.Enabled=true;
@@ -617,7 +617,7 @@ namespace  SOLROTIA
 				combzl.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				combsrzc.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,5].ToString());
 				combjlr.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				cmdmod.Enabled=true;
