@@ -456,6 +456,8 @@ namespace SOLROTIA
 		{
 			// Each load refills the same named table in dataset. The print report reads that
 			// table, so it shows what the list shows.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_SOLROTIAReward",dataset);
 			dgscsg.SetDataBinding(dataset,"DataSet1_SOLROTIAReward");
 			// The grid is read-only, so changes go only through the buttons.

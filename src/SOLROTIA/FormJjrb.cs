@@ -278,6 +278,7 @@ namespace SOLROTIA
 			this.txtsl.Size = new System.Drawing.Size(78, 21);
 			this.txtsl.TabIndex = 5;
 			this.txtsl.Text = "0";
+			this.txtsl.Enter += new System.EventHandler(this.txtsl_Enter);
 			// 
 			// txtddh
 			// 
@@ -498,6 +499,8 @@ namespace SOLROTIA
 		{
 			// Filling into the same "zdsb" table each time, then rebinding, refreshes the grid
 			// after every change or search.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgzdsb.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"zdsb",dataset);
 			dgzdsb.SetDataBinding(dataset,"zdsb");
 			dgzdsb.ReadOnly=true;

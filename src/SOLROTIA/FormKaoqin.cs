@@ -489,6 +489,8 @@ namespace SOLROTIA
 		{
 			// The table name must match the one passed to the print report, which reads this same
 			// dataset.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_SOLROTIAWorkTime",dataset);
 			dgscsg.SetDataBinding(dataset,"DataSet1_SOLROTIAWorkTime");
 			dgscsg.ReadOnly = true ;

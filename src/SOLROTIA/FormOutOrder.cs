@@ -114,6 +114,8 @@ namespace SOLROTIA
 			
 			// The report in cmddy_Click reads the same table name, so a rename must be made in
 			// both places.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_SOLROTIAOutOrder",dataset);	
 			dgscsg.SetDataBinding(dataset,"DataSet1_SOLROTIAOutOrder");
 			// Rows are changed only through the fields below the grid.

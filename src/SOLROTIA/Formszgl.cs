@@ -464,6 +464,8 @@ namespace  SOLROTIA
 
 		private void loaddatagrid(string selsqlstr)
 		{
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_VDPSExpense",dataset);
 			dgscsg.SetDataBinding(dataset,"DataSet1_VDPSExpense");
 			dgscsg.ReadOnly=true;
