@@ -41,14 +41,14 @@ namespace SOLROTIA.Tests
             return Shown(form, grid).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
         }
 
-        /// <summary>Runs a print button and returns the table the report viewer shows, closing the viewer.</summary>
-        static DataTable Print(Form form, string handler, string source)
+        /// <summary>Runs a print button and returns a column of the data source the report viewer shows, closing the viewer.</summary>
+        static string[] Print(Form form, string handler, string source, string column)
         {
             Assert.Empty(Ui.Click(form, handler));
             Formreport report = Application.OpenForms.OfType<Formreport>().Single();
             DataGridView shown = (DataGridView)report.Controls.Find(source, true).Single();
             report.Close();
-            return (DataTable)shown.DataSource;
+            return ((DataTable)shown.DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
         }
 
         static int Count(string sql)
@@ -67,7 +67,7 @@ namespace SOLROTIA.Tests
         }
 
         [Fact]
-        public void UsersAreAddedEditedPrintedAndDeletedAndANewUserLogsInWith888()
+        public void UsersAreAddedEditedAndPrintedAndANewUserLogsInWith888()
         {
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
@@ -88,7 +88,7 @@ namespace SOLROTIA.Tests
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
             Assert.Equal("印刷", Db.Scalar("select 部门 from SOLROTIAUser where 姓名='zhaoyi'"));
             Assert.Equal(1, Count("select count(*) from SOLROTIAGrant where 用户名='zhaoyi'"));
-            Assert.Equal(new[] { "admin", "boss", "zhaoyi" }, Print(form, "cmdhz_Click", "DataSet1_VDPSUser").Rows.Cast<DataRow>().Select(r => r["姓名"].ToString()));
+            Assert.Equal(new[] { "admin", "boss", "zhaoyi" }, Print(form, "cmdhz_Click", "DataSet1_VDPSUser", "姓名"));
             form.Close();
 
             Assert.Empty(Login("zhaoyi", "888"));
@@ -206,7 +206,7 @@ namespace SOLROTIA.Tests
             Ui.Set(form, "txtje", "350");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
             Assert.Equal(350m, System.Convert.ToDecimal(Db.Scalar("select 金额 from SOLROTIAExpense where 名称='印刷费'")));
-            Assert.Equal(new[] { "印刷费" }, Print(form, "cmddy_Click", "DataSet1_VDPSExpense").Rows.Cast<DataRow>().Select(r => r["名称"].ToString()));
+            Assert.Equal(new[] { "印刷费" }, Print(form, "cmddy_Click", "DataSet1_VDPSExpense", "名称"));
             Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Empty(Column(form, "dgscsg", "名称"));
@@ -266,7 +266,7 @@ namespace SOLROTIA.Tests
             Assert.Empty(Column(form, "dgscsg", "外协名称"));
             Ui.Set(form, "combfkzt1", "");
             Assert.Empty(Ui.Click(form, "cmdfind_Click"));
-            Assert.Equal(new[] { "覆膜", "烫金" }, Print(form, "cmddy_Click", "DataSet1_SOLROTIAOutOrder").Rows.Cast<DataRow>().Select(r => r["外协名称"].ToString()));
+            Assert.Equal(new[] { "覆膜", "烫金" }, Print(form, "cmddy_Click", "DataSet1_SOLROTIAOutOrder", "外协名称"));
             Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Equal(new[] { "烫金" }, Column(form, "dgscsg", "外协名称"));
@@ -366,7 +366,7 @@ namespace SOLROTIA.Tests
             Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Ui.Set(form, "txtts", "0.5");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
-            Assert.Equal(new[] { "0.5" }, Print(form, "cmddy_Click", "DataSet1_SOLROTIAWorkTime").Rows.Cast<DataRow>().Select(r => r["天数"].ToString()));
+            Assert.Equal(new[] { "0.5" }, Print(form, "cmddy_Click", "DataSet1_SOLROTIAWorkTime", "天数"));
             Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Empty(Column(form, "dgscsg", "天数"));
@@ -420,7 +420,7 @@ namespace SOLROTIA.Tests
             Assert.Equal("zhou", Ui.Get<ComboBox>(form, "combyg").Text);
             Ui.Set(form, "txtje", "300");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
-            Assert.Equal(new[] { "300.0000" }, Print(form, "cmdcls_Click", "DataSet1_SOLROTIAReward").Rows.Cast<DataRow>().Select(r => r["金额"].ToString()));
+            Assert.Equal(new[] { "300.0000" }, Print(form, "cmdcls_Click", "DataSet1_SOLROTIAReward", "金额"));
             Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Empty(Column(form, "dgscsg", "金额"));
