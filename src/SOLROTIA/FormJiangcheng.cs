@@ -456,6 +456,8 @@ namespace SOLROTIA
 		{
 			// Each load refills the same named table in dataset. The print report reads that
 			// table, so it shows what the list shows.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_SOLROTIAReward",dataset);
 			dgscsg.SetDataBinding(dataset,"DataSet1_SOLROTIAReward");
 			// The grid is read-only, so changes go only through the buttons.
@@ -573,7 +575,7 @@ namespace SOLROTIA
 				combyg.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combjlcf.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,4].ToString());
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
 				cmddel.Enabled=true;
 				cmdmod.Enabled=true;
@@ -639,7 +641,7 @@ namespace SOLROTIA
 				combyg.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combjlcf.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,4].ToString());
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
 				cmddel.Enabled=true;
 				cmdmod.Enabled=true;

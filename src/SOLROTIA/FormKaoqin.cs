@@ -489,6 +489,8 @@ namespace SOLROTIA
 		{
 			// The table name must match the one passed to the print report, which reads this same
 			// dataset.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_SOLROTIAWorkTime",dataset);
 			dgscsg.SetDataBinding(dataset,"DataSet1_SOLROTIAWorkTime");
 			dgscsg.ReadOnly = true ;
@@ -633,7 +635,7 @@ namespace SOLROTIA
 				curgdid = dgscsg[dgscsg.CurrentRowIndex,0].ToString();
 				combyg.Text = dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				comblb.Text = dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfsrq.Text = dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfsrq.Value = DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtts.Text =dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtbz.Text = dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				combsfdx.Text = dgscsg[dgscsg.CurrentRowIndex,5].ToString();
@@ -662,7 +664,7 @@ namespace SOLROTIA
 				curgdid = dgscsg[dgscsg.CurrentRowIndex,0].ToString();
 				combyg.Text = dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				comblb.Text = dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfsrq.Text = dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfsrq.Value = DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtts.Text =dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtbz.Text = dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				combsfdx.Text = dgscsg[dgscsg.CurrentRowIndex,5].ToString();

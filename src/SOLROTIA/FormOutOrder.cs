@@ -114,6 +114,8 @@ namespace SOLROTIA
 			
 			// The report in cmddy_Click reads the same table name, so a rename must be made in
 			// both places.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_SOLROTIAOutOrder",dataset);	
 			dgscsg.SetDataBinding(dataset,"DataSet1_SOLROTIAOutOrder");
 			// Rows are changed only through the fields below the grid.
@@ -258,10 +260,10 @@ namespace SOLROTIA
 				txtwxdh.Text=curgdid;
 				txtwxmc.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combgys.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfdrq.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfdrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtypsl.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtcpcc.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
-				dtjhrq.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
+				dtjhrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,6].ToString());
 				txtzj.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				combfkzt.Text=dgscsg[dgscsg.CurrentRowIndex,8].ToString(); 
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,9].ToString(); 
@@ -278,10 +280,10 @@ namespace SOLROTIA
 				txtwxdh.Text=curgdid; 
 				txtwxmc.Text=dgscsg[dgscsg.CurrentRowIndex,1].ToString();
 				combgys.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
-				dtfdrq.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
+				dtfdrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,3].ToString());
 				txtypsl.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
 				txtcpcc.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
-				dtjhrq.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
+				dtjhrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,6].ToString());
 				txtzj.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				combfkzt.Text=dgscsg[dgscsg.CurrentRowIndex,8].ToString(); 
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,9].ToString(); 

@@ -464,13 +464,15 @@ namespace  SOLROTIA
 
 		private void loaddatagrid(string selsqlstr)
 		{
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"DataSet1_VDPSExpense",dataset);
 			dgscsg.SetDataBinding(dataset,"DataSet1_VDPSExpense");
 			dgscsg.ReadOnly=true;
 			//设置dgdata的表类型
 			ts.MappingName="DataSet1_VDPSExpense";
 			dgscsg.SetDataBinding(dataset,"DataSet1_VDPSExpense");
-			dgscsg.TableStyles.Add(ts);
+			if(!dgscsg.TableStyles.Contains(ts)) dgscsg.TableStyles.Add(ts);
 			dgscsg.TableStyles["DataSet1_VDPSExpense"].GridColumnStyles[7].Width=0;
 		}
 
@@ -582,7 +584,7 @@ namespace  SOLROTIA
 				combzl.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				combsrzc.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,5].ToString());
 				combjlr.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				cmdmod.Enabled=true;
@@ -617,7 +619,7 @@ namespace  SOLROTIA
 				combzl.Text=dgscsg[dgscsg.CurrentRowIndex,2].ToString();
 				combsrzc.Text=dgscsg[dgscsg.CurrentRowIndex,3].ToString();
 				txtje.Text=dgscsg[dgscsg.CurrentRowIndex,4].ToString();
-				dtfsrq.Text=dgscsg[dgscsg.CurrentRowIndex,5].ToString();
+				dtfsrq.Value=DateTime.Parse(dgscsg[dgscsg.CurrentRowIndex,5].ToString());
 				combjlr.Text=dgscsg[dgscsg.CurrentRowIndex,6].ToString();
 				txtbz.Text=dgscsg[dgscsg.CurrentRowIndex,7].ToString();
 				cmdmod.Enabled=true;
