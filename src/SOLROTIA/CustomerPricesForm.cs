@@ -312,6 +312,8 @@ namespace SOLROTIA
 		private void loaddatagrid(string selsqlstr)
 		{
 			
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgzdsb.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"zdsb",dataset);
 			dgzdsb.SetDataBinding(dataset,"zdsb");
 			dgzdsb.ReadOnly=true;

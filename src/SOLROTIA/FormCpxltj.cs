@@ -125,6 +125,8 @@ namespace SOLROTIA
 
         private void loaddatagrid(string selsqlstr)
         {
+            // Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+            dgscsg.SetDataBinding(null,"");
             dbc.FillDataset(selsqlstr, "DataSet1_SOLROTIAOrderDetail", dataset);
             dgscsg.SetDataBinding(dataset, "DataSet1_SOLROTIAOrderDetail");
             dgscsg.ReadOnly = true;

@@ -159,6 +159,8 @@ namespace SOLROTIA
 
         private void loaddatagrid()
         {
+            // Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+            dgckmc.SetDataBinding(null,"");
             dbc.FillDataset("select * from [SOLROTIADetailSize]", "Table", dataset);
             dgckmc.SetDataBinding(dataset, "Table");
             // Read-only makes all changes go through the buttons, so each change is also logged.

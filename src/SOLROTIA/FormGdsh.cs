@@ -398,6 +398,8 @@ namespace SOLROTIA
         {
             // The grid and the list print both read the table "DataSet1_VDPSOrdersh", so the list
             // print shows whatever the last search loaded.
+            // Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+            dgscsg.SetDataBinding(null,"");
             dbc.FillDataset(selsqlstr, "DataSet1_VDPSOrdersh", dataset);
             this.dgscsg.SetDataBinding(dataset, "DataSet1_VDPSOrdersh");
             this.dgscsg.ReadOnly = true;

@@ -1044,6 +1044,8 @@ namespace SOLROTIA
 		}
 		private void loaddatagrid(string selsqlstr)
 		{
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"zdsb",dataset);
 			dgscsg.SetDataBinding(dataset,"zdsb");
 			dgscsg.ReadOnly = true;

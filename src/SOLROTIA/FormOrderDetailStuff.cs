@@ -181,6 +181,8 @@ namespace SOLROTIA
 		}
 		private void loaddatagrid()
 		{
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgckmc.SetDataBinding(null,"");
 			dbc.FillDataset("select * from [SOLROTIADetailStuff]","Table",dataset);
 			dgckmc.SetDataBinding(dataset,"Table");
 			// Rows cannot be edited in the grid; changes go through the combo box and the buttons.

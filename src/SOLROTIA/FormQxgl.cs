@@ -666,6 +666,8 @@ namespace SOLROTIA
 		/// </summary>
 		private void loaddatagrid(string selsqlstr)
 		{
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgyhlb.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"zdsb",dataset);
 			dgyhlb.SetDataBinding(dataset,"zdsb");
 			dgyhlb.ReadOnly=true;

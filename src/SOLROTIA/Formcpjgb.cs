@@ -145,6 +145,8 @@ namespace SOLROTIA {
 		private void loaddatagrid(string selsqlstr) {
 			// Runs curselsqlstr, not selsqlstr, so every refresh shows whichever query was stored
 			// last: the top-100 list or the latest search. Set curselsqlstr before calling.
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgzdsb.SetDataBinding(null,"");
 			dbc.FillDataset(curselsqlstr, "zdsb", dataset);
 			dgzdsb.SetDataBinding(dataset, "zdsb");
 			// The grid is view-only. Changes go through the boxes and buttons below it.

@@ -671,6 +671,8 @@ namespace SOLROTIA
 		{
 		  
 			//检查所有的订单的总数
+			// Unbound while the table refills, or Mono's DataGrid keeps the old rows and no other row can be picked.
+			dgscsg.SetDataBinding(null,"");
 			dbc.FillDataset(selsqlstr,"zdsb",dataset);
 
 			for(int i=0;i<dataset.Tables["zdsb"].Rows.Count;i++)

@@ -251,11 +251,8 @@ namespace SOLROTIA.Tests
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(q, "cmdsh_Click"));
             Assert.Equal(false, Db.Scalar("select 是否审核 from SOLROTIAOrder where 订单号=2"));
 
-            q.Close();
 
-            // delete: cancelled keeps the order, confirmed removes it (a new window: Mono's DataGrid
-            // keeps its current row once it has been bound a second time)
-            q = Open<OrderQueryForm>("工单查询");
+            // delete: cancelled keeps the order, confirmed removes it
             Ui.Click(q, "search_Click");
             Pick(q, 1);
             Ui.Click(q, "cmddel_Click");
