@@ -11,15 +11,6 @@ namespace SOLROTIA.Tests
     // commission percent, and FormKhgl / Formcpjgb as the pickers of FormAddgd.
     public class CustomerPriceTests
     {
-        static T Open<T>(string item) where T : Form
-        {
-            FormMain main = new FormMain();
-            Ui.Get<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).Single(i => i.Name == item).PerformClick();
-            main.Dispose();
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static DataTable Grid(Form f, string grid)
         {
             DataGrid g = Ui.Get<DataGrid>(f, grid);
@@ -54,7 +45,7 @@ namespace SOLROTIA.Tests
         {
             Db.Fresh();
             Db.LoginAs("zhang", "总经理");
-            FormKhgl f = Open<FormKhgl>("客户设置");
+            FormKhgl f = Ui.Open<FormKhgl>("客户设置");
             Ui.Set(f, "txtgsmc", "甲公司");
             Ui.Set(f, "txtlxr", "王");
             Ui.Set(f, "combxy", "8");
@@ -104,7 +95,7 @@ namespace SOLROTIA.Tests
             Customer("乙公司", "", "10", "");
             Customer("丙公司", "wang", "10", "");
             Db.LoginAs("li", "业务员");
-            FormKhgl f = Open<FormKhgl>("客户设置");
+            FormKhgl f = Ui.Open<FormKhgl>("客户设置");
             Assert.Equal(new[] { "乙公司", "甲公司" }, Grid(f, "dgscsg").Rows.Cast<DataRow>().Select(r => r[0].ToString()).OrderBy(s => s));
             Ui.Click(f, "cmdfind_Click");
             Assert.Equal(2, Grid(f, "dgscsg").Rows.Count);
@@ -160,7 +151,7 @@ namespace SOLROTIA.Tests
         {
             Db.Fresh();
             Db.LoginAs("zhang", "总经理");
-            Formcpjgb f = Open<Formcpjgb>("产品价格表");
+            Formcpjgb f = Ui.Open<Formcpjgb>("产品价格表");
             foreach (string[] p in new[] { new[] { "P1", "A4" }, new[] { "P2", "A5" } })
             {
                 Ui.Set(f, "txtbh", p[0]);
@@ -197,7 +188,7 @@ namespace SOLROTIA.Tests
             Customer("甲公司", "", "10", "");
             Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价) values ('P1','名片',10)");
             Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价) values ('P2','传单',20)");
-            CustomerPricesForm f = Open<CustomerPricesForm>("客户特定产品价格表");
+            CustomerPricesForm f = Ui.Open<CustomerPricesForm>("客户特定产品价格表");
             Ui.Set(f, "txtdj", "9");
             Assert.StartsWith("没有选择产品,或者数据输入错误：", Ui.Click(f, "cmdadd_Click").Single());
             ListBox products = Ui.Get<ListBox>(f, "listBoxPrice");
@@ -231,7 +222,7 @@ namespace SOLROTIA.Tests
             Db.LoginAs("zhang", "总经理");
             foreach (string[] job in new[] { new[] { "订单细节尺寸", "SOLROTIADetailSize", "尺寸" }, new[] { "订单细节材料", "SOLROTIADetailStuff", "材料" } })
             {
-                Form f = job[0] == "订单细节尺寸" ? (Form)Open<FormDetailSize>(job[0]) : Open<FormOrderDetailStuff>(job[0]);
+                Form f = job[0] == "订单细节尺寸" ? (Form)Ui.Open<FormDetailSize>(job[0]) : Ui.Open<FormOrderDetailStuff>(job[0]);
                 Ui.Set(f, "comblb", "旧");
                 Assert.Equal(new[] { "该添加完成" }, Ui.Click(f, "cmdadd_Click"));
                 Pick(f, "dgckmc", 0, "dgckmc_Click");
@@ -253,14 +244,14 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("zhang", "总经理");
             Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价,成本单价) values ('P1','名片',10,6)");
-            FormOption f = Open<FormOption>("其他参数设置");
+            FormOption f = Ui.Open<FormOption>("其他参数设置");
             Assert.Equal("5", Ui.Get<TextBox>(f, "txtywytcbl").Text);
             Ui.Set(f, "txtywytcbl", "8");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "button1_Click"));
             Assert.Equal(1L, Convert.ToInt64(Audit("其他参数设置", "确定")));
             f.Close();
 
-            FormAddgd a = Open<FormAddgd>("新开工单");
+            FormAddgd a = Ui.Open<FormAddgd>("新开工单");
             Assert.Equal("8%", Ui.Get<TextBox>(a, "txtywytcbl").Text);
             // 100 at 10 with cost 6, discount 8 on the line: list 1000, quoted 800, profit
             // (10-6)*100 - 1000 + 800 = 200, commission 8% = 16.

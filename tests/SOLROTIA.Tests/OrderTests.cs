@@ -12,16 +12,6 @@ namespace SOLROTIA.Tests
     // delivery query (FormGdsh), each opened from the main window's menu.
     public class OrderTests
     {
-        static T Open<T>(string item) where T : Form
-        {
-            using (FormMain main = new FormMain())
-            {
-                Ui.Get<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>()
-                    .SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).Single(i => i.Name == item).PerformClick();
-            }
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
         // Clicks a print menu item; returns the data sources of the report window it opened (closed again).
         static Dictionary<string, DataTable> Print(Form form, string item, out string title)
         {
@@ -58,8 +48,7 @@ namespace SOLROTIA.Tests
             Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价,成本单价) values ('P1','名片',3,1)");
             Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价,成本单价) values ('P2','名片',4,2)");
 
-            FormAddgd f = null;
-            Assert.Empty(Ui.Messages(() => f = Open<FormAddgd>("新开工单")));
+            FormAddgd f = Ui.Open<FormAddgd>("新开工单");
             Assert.Equal("zhao", Ui.Get<ComboBox>(f, "txtjdr").Text);
             Assert.Empty(Ui.Messages(() =>
             {
@@ -155,8 +144,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("qian", "总经理");
             ThreeOrders();
-            OrderQueryForm q = null;
-            Assert.Empty(Ui.Messages(() => q = Open<OrderQueryForm>("工单查询")));
+            OrderQueryForm q = Ui.Open<OrderQueryForm>("工单查询");
             Assert.True(Ui.Get<ComboBox>(q, "combjdr").Enabled);
 
             Assert.Equal("2,1", Search(q, "txtypmc", ""));
@@ -183,7 +171,7 @@ namespace SOLROTIA.Tests
             ThreeOrders();
             new Reg().reg();
             Assert.Equal("试用版", connection.curbb);
-            OrderQueryForm q = Open<OrderQueryForm>("工单查询");
+            OrderQueryForm q = Ui.Open<OrderQueryForm>("工单查询");
             Assert.False(Ui.Get<ComboBox>(q, "combjdr").Enabled);
             Assert.Equal("2", Search(q, "txtypmc", ""));
 
@@ -199,7 +187,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("qian", "总经理");
             ThreeOrders();
-            OrderQueryForm q = Open<OrderQueryForm>("工单查询");
+            OrderQueryForm q = Ui.Open<OrderQueryForm>("工单查询");
             Ui.Click(q, "search_Click");
             Pick(q, 0);                                  // order 2, not reviewed
             Assert.True(Ui.Get<Button>(q, "cmdmod").Enabled);
@@ -251,7 +239,6 @@ namespace SOLROTIA.Tests
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(q, "cmdsh_Click"));
             Assert.Equal(false, Db.Scalar("select 是否审核 from SOLROTIAOrder where 订单号=2"));
 
-
             // delete: cancelled keeps the order, confirmed removes it
             Ui.Click(q, "search_Click");
             Pick(q, 1);
@@ -294,8 +281,7 @@ namespace SOLROTIA.Tests
             Db.LoginAs("qian", "总经理");
             ThreeOrders();
             Order("4", "信封D", "qian", 5, "乙公司", "现结", "普通发票", 0, "送货");
-            FormGdsh g = null;
-            Assert.Empty(Ui.Messages(() => g = Open<FormGdsh>("工单送货查询")));
+            FormGdsh g = Ui.Open<FormGdsh>("工单送货查询");
 
             Ui.Click(g, "cmdfind_Click");
             Assert.Equal("4,3,2", Listed(g));
@@ -334,7 +320,7 @@ namespace SOLROTIA.Tests
 
             // a salesperson only finds its own orders
             Db.LoginAs("sun", "业务员");
-            g = Open<FormGdsh>("工单送货查询");
+            g = Ui.Open<FormGdsh>("工单送货查询");
             Assert.False(Ui.Get<ComboBox>(g, "combjdr").Enabled);
             Ui.Click(g, "cmdfind_Click");
             Assert.Equal("3,2", Listed(g));

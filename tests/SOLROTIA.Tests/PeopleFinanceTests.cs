@@ -10,19 +10,6 @@ namespace SOLROTIA.Tests
     // each opened from the main window's menu and driven through its own controls.
     public class PeopleFinanceTests
     {
-        /// <summary>Opens a form through its main-window menu item, as a click does, and checks that its Load showed nothing.</summary>
-        static T Open<T>(string item) where T : Form
-        {
-            using (FormMain main = new FormMain())
-            {
-                ToolStripMenuItem mi = Ui.Get<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>()
-                    .SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).Single(i => i.Name == item);
-                Assert.True(mi.Enabled);
-                Assert.Empty(Ui.Messages(() => mi.PerformClick()));
-            }
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         /// <summary>Makes a grid row current and clicks it, as a user does.</summary>
         static List<string> Pick(Form form, string grid, int row, string handler)
         {
@@ -71,7 +58,7 @@ namespace SOLROTIA.Tests
         {
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
-            FormYhgl form = Open<FormYhgl>("用户设置");
+            FormYhgl form = Ui.Open<FormYhgl>("用户设置");
             Ui.Set(form, "txtxm", "zhao");
             Ui.Get<ComboBox>(form, "combxb").SelectedItem = "女";
             Ui.Get<ComboBox>(form, "combzw").SelectedItem = "员工";
@@ -101,7 +88,7 @@ namespace SOLROTIA.Tests
         {
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
-            FormYhgl form = Open<FormYhgl>("用户设置");
+            FormYhgl form = Ui.Open<FormYhgl>("用户设置");
             Ui.Set(form, "txtxm", "qian");
             Assert.Equal(new[] { "请输入性别和职务！" }, Ui.Click(form, "cmdadd_Click"));
             Assert.Equal(0, Count("select count(*) from SOLROTIAUser where 姓名='qian'"));
@@ -121,7 +108,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
             Db.Exec("insert into SOLROTIAUser (姓名,密码,职务) values ('sun','" + GrantSOLROTIA.MD5("888") + "','员工')");
-            FormQxgl form = Open<FormQxgl>("权限设置");
+            FormQxgl form = Ui.Open<FormQxgl>("权限设置");
             Assert.Equal(new[] { "请选择用户！" }, Ui.Click(form, "cmdok_Click"));
             Assert.Empty(Pick(form, "dgyhlb", 1, "dgyhlb_Click"));
             Assert.True(Ui.Get<CheckBox>(form, "ckbyhsz").Checked);
@@ -153,7 +140,7 @@ namespace SOLROTIA.Tests
         {
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
-            ExpenseCategoryForm form = Open<ExpenseCategoryForm>("收支种类设置");
+            ExpenseCategoryForm form = Ui.Open<ExpenseCategoryForm>("收支种类设置");
             Ui.Set(form, "comblb", "办公");
             Assert.Equal(new[] { "该添加完成" }, Ui.Click(form, "cmdadd_Click"));
             Ui.Set(form, "comblb", "水电");
@@ -184,7 +171,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
             Db.Exec("insert into SOLROTIAExpenseCategory values ('办公')");
-            Formszgl form = Open<Formszgl>("收支管理");
+            Formszgl form = Ui.Open<Formszgl>("收支管理");
             Assert.Equal("boss", Ui.Get<ComboBox>(form, "combjlr").Text);
             Assert.Equal(new[] { "办公" }, Ui.Get<ComboBox>(form, "combzl").Items.Cast<string>());
             Ui.Set(form, "combzl", "办公");
@@ -219,7 +206,7 @@ namespace SOLROTIA.Tests
         {
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
-            Formszgl form = Open<Formszgl>("收支管理");
+            Formszgl form = Ui.Open<Formszgl>("收支管理");
             Ui.Set(form, "txtje", "");
             Assert.StartsWith("没有选择材料,或者数据输入错误：", Ui.Click(form, "cmdadd_Click").Single());
             List<string> shown = Ui.Click(form, "cmddel_Click");
@@ -245,7 +232,7 @@ namespace SOLROTIA.Tests
         {
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
-            FormOutOrder form = Open<FormOutOrder>("外协管理");
+            FormOutOrder form = Ui.Open<FormOutOrder>("外协管理");
             OutOrder(form, "覆膜", "未付款", 12, 2);
             OutOrder(form, "烫金", "已付款", 12, 3);
             OutOrder(form, "裱糊", "未付款", 9, 1);
@@ -293,7 +280,7 @@ namespace SOLROTIA.Tests
             Db.Exec("insert into SOLROTIAPieceRate values ('装订',0.2)");
             Db.LoginAs("zhou", "员工");
             Db.LoginAs("boss", "总经理");
-            FormJjrb form = Open<FormJjrb>("计件日报");
+            FormJjrb form = Ui.Open<FormJjrb>("计件日报");
             Assert.True(Ui.Get<ComboBox>(form, "combczy").Enabled);
             Assert.Equal(new[] { "印刷", "装订" }, Ui.Get<ComboBox>(form, "combgx").Items.Cast<string>());
             Piece(form, "5", "印刷", "1000", 12, 2);
@@ -326,7 +313,7 @@ namespace SOLROTIA.Tests
             form.Close();
 
             Db.LoginAs("wu", "员工");
-            form = Open<FormJjrb>("计件日报");
+            form = Ui.Open<FormJjrb>("计件日报");
             Assert.False(Ui.Get<ComboBox>(form, "combczy").Enabled);
             Assert.Equal("wu", Ui.Get<ComboBox>(form, "combczy").Text);
             form.Close();
@@ -348,7 +335,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("zhou", "员工");
             Db.LoginAs("boss", "总经理");
-            FormKaoqin form = Open<FormKaoqin>("考勤管理");
+            FormKaoqin form = Ui.Open<FormKaoqin>("考勤管理");
             Attendance(form, "zhou", "病假", "1.5", 12, 2);
             Attendance(form, "zhou", "迟到", "0", 12, 3);
             Attendance(form, "boss", "病假", "1", 12, 4);
@@ -374,7 +361,7 @@ namespace SOLROTIA.Tests
             form.Close();
 
             Assert.Empty(Login("zhou", "888"));
-            form = Open<FormKaoqin>("考勤管理");
+            form = Ui.Open<FormKaoqin>("考勤管理");
             Assert.Equal(new[] { "zhou", "zhou" }, Column(form, "dgscsg", "员工"));
             Assert.False(Ui.Get<ComboBox>(form, "txtzrr1").Enabled || Ui.Get<ComboBox>(form, "combyg").Enabled);
             Date(form, "dtsbrq1", 1, 1);
@@ -399,7 +386,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("zhou", "员工");
             Db.LoginAs("boss", "总经理");
-            FormJiangcheng form = Open<FormJiangcheng>("奖惩管理");
+            FormJiangcheng form = Ui.Open<FormJiangcheng>("奖惩管理");
             Reward(form, "zhou", "奖励", "200", 12, 2);
             Reward(form, "zhou", "处罚", "50", 12, 3);
             Reward(form, "boss", "奖励", "100", 12, 4);

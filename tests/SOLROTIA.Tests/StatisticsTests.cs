@@ -34,14 +34,6 @@ namespace SOLROTIA.Tests
             Order("wang", new DateTime(2026, 1, 15), "甲公司", 1000, true, "P01,名片,1,50");
         }
 
-        static T Open<T>(string menu) where T : Form
-        {
-            FormMain main = new FormMain();
-            Ui.Get<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).Single(i => i.Name == menu).PerformClick();
-            main.Dispose();
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         // The report window the print opened: its data source's rows as "value;value;..." of the given columns and the window closed.
         static string[] Report(string source, params string[] cols)
         {
@@ -64,7 +56,7 @@ namespace SOLROTIA.Tests
             Db.LoginAs("boss", "总经理");
             Orders();
             Db.Exec("insert into SOLROTIAPrice values('P01','名片','铜版纸','四色','双面','A4',50,20); insert into SOLROTIAPrice values('P03','名片','铜版纸','黑白','单面','A4',30,10); insert into SOLROTIAPrice values('P02','传单','铜版纸','四色','双面','A4',3,1)");
-            FormCpxltj f = Open<FormCpxltj>("产品销量统计");
+            FormCpxltj f = Ui.Open<FormCpxltj>("产品销量统计");
             Assert.Equal(new[] { "名片", "传单" }, Ui.Get<ComboBox>(f, "combcpzl").Items.Cast<string>().OrderBy(x => x == "传单"));
             Range(f, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
             Assert.Empty(Ui.Click(f, "cmdfind_Click"));
@@ -91,7 +83,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("boss", "总经理");
             Orders();
-            OrderTrendForm f = Open<OrderTrendForm>("工单销售走势");
+            OrderTrendForm f = Ui.Open<OrderTrendForm>("工单销售走势");
             Range(f, new DateTime(2026, 1, 1), new DateTime(2026, 4, 30));
             Assert.Empty(Ui.Click(f, "cmdfind_Click_1"));
             Assert.Equal(new[] { "2026-01;1;1000", "2026-03;3;900", "2026-04;1;200" }, Report("DataSet1_SOLROTIAGdslzs", "接单日期", "订单数", "报价总价"));
@@ -113,7 +105,7 @@ namespace SOLROTIA.Tests
             foreach (var c in new[] { new { n = "甲公司", d = new DateTime(2026, 2, 3, 10, 0, 0) }, new { n = "乙公司", d = new DateTime(2026, 2, 28, 18, 0, 0) },
                 new { n = "丙公司", d = new DateTime(2026, 3, 1) }, new { n = "丁公司", d = new DateTime(2025, 12, 31) } })
                 Db.Exec("insert into SOLROTIACustomer  values('" + c.n + "','','张三','','','','','','','','','','','li','','','',30,'','','','','" + c.d + "','" + c.d + "','','');");
-            FormCustomerzs f = Open<FormCustomerzs>("新增客户走势");
+            FormCustomerzs f = Ui.Open<FormCustomerzs>("新增客户走势");
             Range(f, new DateTime(2026, 1, 1), new DateTime(2026, 3, 1));
             Assert.Empty(Ui.Click(f, "cmdfind_Click"));
             Assert.Equal(new[] { "2026-02;2", "2026-03;1" }, Report("DataSet1_SOLROTIACustomerzs", "登记日期", "数量"));
@@ -129,7 +121,7 @@ namespace SOLROTIA.Tests
             Order("wang", new DateTime(2026, 2, 1), "丁公司", 250, true);
             Order("wang", new DateTime(2026, 2, 2), "戊公司", 150, true);
             Order("wang", new DateTime(2026, 2, 3), "己公司", 100, true);
-            KeyCustomerSalesForm f = Open<KeyCustomerSalesForm>("重点客户销售额比重");
+            KeyCustomerSalesForm f = Ui.Open<KeyCustomerSalesForm>("重点客户销售额比重");
             Range(f, new DateTime(2026, 1, 1), new DateTime(2026, 4, 30));
             Assert.Empty(Ui.Click(f, "cmdfind_Click"));
             Assert.Equal(new[] { "甲公司;1500;60", "乙公司;300;12", "丁公司;250;10", "丙公司;200;8", "戊公司;150;6" }, Report("DataSet1_SOLROTIAZdkhbzcx", "客户", "销售额", "比例"));
@@ -148,14 +140,14 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("li", "业务员");
             Orders();
-            OrderTrendForm t = Open<OrderTrendForm>("工单销售走势");
+            OrderTrendForm t = Ui.Open<OrderTrendForm>("工单销售走势");
             Assert.Equal("li", Ui.Get<ComboBox>(t, "combjdr").Text);
             Assert.False(Ui.Get<ComboBox>(t, "combjdr").Enabled);
             Range(t, new DateTime(2026, 1, 1), new DateTime(2026, 4, 30));
             Ui.Click(t, "cmdfind_Click_1");
             Assert.Equal(new[] { "2026-03;2;600", "2026-04;1;200" }, Report("DataSet1_SOLROTIAGdslzs", "接单日期", "订单数", "报价总价"));
             t.Close();
-            KeyCustomerSalesForm k = Open<KeyCustomerSalesForm>("重点客户销售额比重");
+            KeyCustomerSalesForm k = Ui.Open<KeyCustomerSalesForm>("重点客户销售额比重");
             Assert.Equal("li", Ui.Get<ComboBox>(k, "combjdr").Text);
             Assert.False(Ui.Get<ComboBox>(k, "combjdr").Enabled);
             Range(k, new DateTime(2026, 1, 1), new DateTime(2026, 4, 30));

@@ -52,6 +52,19 @@ namespace SOLROTIA.Tests
             });
         }
 
+        /// <summary>Opens a form through its main-window menu item, as a click does, and checks that its Load showed nothing.</summary>
+        public static T Open<T>(string item) where T : Form
+        {
+            using (FormMain main = new FormMain())
+            {
+                ToolStripMenuItem mi = Get<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>()
+                    .SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).Single(i => i.Name == item);
+                Assert.True(mi.Enabled);
+                Assert.Empty(Messages(() => mi.PerformClick()));
+            }
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
         public static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, All).GetValue(form);
