@@ -11,22 +11,9 @@ namespace SOLROTIA.Tests
     // commission percent, and FormKhgl / Formcpjgb as the pickers of FormAddgd.
     public class CustomerPriceTests
     {
-        static DataTable Grid(Form f, string grid)
-        {
-            DataGrid g = Ui.Get<DataGrid>(f, grid);
-            return ((DataSet)g.DataSource).Tables[g.DataMember];
-        }
-
-        // Makes a grid row current and clicks it, as a user does.
-        static List<string> Pick(Form f, string grid, int row, string handler)
-        {
-            Ui.Get<DataGrid>(f, grid).CurrentRowIndex = row;
-            return Ui.Click(f, handler);
-        }
-
         static int Row(Form f, string grid, string column, string value)
         {
-            DataTable t = Grid(f, grid);
+            DataTable t = Ui.Shown(f, grid);
             return t.Rows.IndexOf(t.Select(column + "='" + value + "'").Single());
         }
 
@@ -62,8 +49,8 @@ namespace SOLROTIA.Tests
 
             Ui.Set(f, "combgsmc1", "甲");
             Ui.Click(f, "cmdfind_Click");
-            Assert.Equal(new[] { "甲公司" }, Grid(f, "dgscsg").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-            Pick(f, "dgscsg", 0, "dgscsg_Click");
+            Assert.Equal(new[] { "甲公司" }, Ui.Shown(f, "dgscsg").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Ui.Pick(f, "dgscsg", 0, "dgscsg_Click");
             Assert.Equal("王", Ui.Get<TextBox>(f, "txtlxr").Text);
             Ui.Set(f, "txtdh", "5551234");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "cmdmod_Click"));
@@ -77,11 +64,11 @@ namespace SOLROTIA.Tests
             rep.Close();
 
             Db.Exec("insert into SOLROTIAOrder (客户,是否审核) values ('甲公司',0)");
-            Pick(f, "dgscsg", 0, "dgscsg_Click");
+            Ui.Pick(f, "dgscsg", 0, "dgscsg_Click");
             Assert.Equal(new[] { "该客户有工单，不允许删除！" }, Ui.Click(f, "cmddel_Click"));
             Ui.Set(f, "combgsmc1", "乙");
             Ui.Click(f, "cmdfind_Click");
-            Pick(f, "dgscsg", 0, "dgscsg_Click");
+            Ui.Pick(f, "dgscsg", 0, "dgscsg_Click");
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(f, "cmddel_Click"));
             Assert.Equal("甲公司", Db.Scalar("select 公司名称 from SOLROTIACustomer"));
             f.Close();
@@ -96,10 +83,10 @@ namespace SOLROTIA.Tests
             Customer("丙公司", "wang", "10", "");
             Db.LoginAs("li", "业务员");
             FormKhgl f = Ui.Open<FormKhgl>("客户设置");
-            Assert.Equal(new[] { "乙公司", "甲公司" }, Grid(f, "dgscsg").Rows.Cast<DataRow>().Select(r => r[0].ToString()).OrderBy(s => s));
+            Assert.Equal(new[] { "乙公司", "甲公司" }, Ui.Shown(f, "dgscsg").Rows.Cast<DataRow>().Select(r => r[0].ToString()).OrderBy(s => s));
             Ui.Click(f, "cmdfind_Click");
-            Assert.Equal(2, Grid(f, "dgscsg").Rows.Count);
-            Pick(f, "dgscsg", 1, "dgscsg_Click");
+            Assert.Equal(2, Ui.Shown(f, "dgscsg").Rows.Count);
+            Ui.Pick(f, "dgscsg", 1, "dgscsg_Click");
             Assert.False(Ui.Get<Button>(f, "cmdmod").Enabled);
             f.Close();
         }
@@ -120,26 +107,26 @@ namespace SOLROTIA.Tests
 
             Ui.Click(a, "cmdkh_Click");
             FormKhgl k = Application.OpenForms.OfType<FormKhgl>().Single();
-            Pick(k, "dgscsg", Row(k, "dgscsg", "公司名称", "甲公司"), "cmdxd_Click");
+            Ui.Pick(k, "dgscsg", Row(k, "dgscsg", "公司名称", "甲公司"), "cmdxd_Click");
             Assert.Equal(new[] { "甲公司", "8", "K1" }, new[] { a.txtkhmc.Text, a.txtzk.Text, a.txthykh.Text });
             Ui.Click(a, "cmdkh_Click");
             k = Application.OpenForms.OfType<FormKhgl>().Single();
-            Pick(k, "dgscsg", Row(k, "dgscsg", "公司名称", "乙公司"), "dgscsg_DoubleClick");
+            Ui.Pick(k, "dgscsg", Row(k, "dgscsg", "公司名称", "乙公司"), "dgscsg_DoubleClick");
             Assert.Equal(new[] { "乙公司", "9", "" }, new[] { a.txtkhmc.Text, a.txtzk.Text, a.txthykh.Text });
             Assert.Empty(Application.OpenForms.OfType<FormKhgl>());
 
             Ui.Click(a, "button1_Click");
             Formcpjgb p = Application.OpenForms.OfType<Formcpjgb>().Single();
-            Pick(p, "dgzdsb", Row(p, "dgzdsb", "产品编号", "P1"), "cmdxd_Click");
+            Ui.Pick(p, "dgzdsb", Row(p, "dgzdsb", "产品编号", "P1"), "cmdxd_Click");
             Assert.Equal(new[] { "P1", "名片", "铜版纸", "A4", "10.0000" }, new[] { a.txtbh1.Text, a.combzl1.Text, a.combcl1.Text, a.combcc1.Text, a.txtdj1.Text });
             Assert.True(a.checkBox1.Checked);
 
             Ui.Click(a, "cmdkh_Click");
             k = Application.OpenForms.OfType<FormKhgl>().Single();
-            Pick(k, "dgscsg", Row(k, "dgscsg", "公司名称", "甲公司"), "cmdxd_Click");
+            Ui.Pick(k, "dgscsg", Row(k, "dgscsg", "公司名称", "甲公司"), "cmdxd_Click");
             Ui.Click(a, "button2_Click");
             p = Application.OpenForms.OfType<Formcpjgb>().Single();
-            Pick(p, "dgzdsb", Row(p, "dgzdsb", "产品编号", "P1"), "dgzdsb_DoubleClick");
+            Ui.Pick(p, "dgzdsb", Row(p, "dgzdsb", "产品编号", "P1"), "dgzdsb_DoubleClick");
             Assert.Equal(new[] { "P1", "9" }, new[] { a.txtbh2.Text, a.txtdj2.Text });
             Assert.False(a.checkBox2.Checked);
             Assert.Empty(Application.OpenForms.OfType<Formcpjgb>());
@@ -168,13 +155,13 @@ namespace SOLROTIA.Tests
             foreach (string[] q in new[] { new[] { "combzl1", "名片" }, new[] { "combcl1", "铜版纸" }, new[] { "combys1", "彩色" }, new[] { "combdsm1", "双面" }, new[] { "combcc1", "A4" } })
                 Ui.Set(f, q[0], q[1]);
             Ui.Click(f, "cmdfind_Click");
-            Assert.Equal("P1", Grid(f, "dgzdsb").Rows.Cast<DataRow>().Single()[0]);
-            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Assert.Equal("P1", Ui.Shown(f, "dgzdsb").Rows.Cast<DataRow>().Single()[0]);
+            Ui.Pick(f, "dgzdsb", 0, "dgzdsb_Click");
             Assert.Equal("A4", Ui.Get<ComboBox>(f, "combcc").Text);
             Ui.Set(f, "txtdj", "12");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "cmdmod_Click"));
             Assert.Equal(12.0, Convert.ToDouble(Db.Scalar("select 单价 from SOLROTIAPrice where 产品编号='P1'")));
-            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Ui.Pick(f, "dgzdsb", 0, "dgzdsb_Click");
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(f, "cmddel_Click"));
             Assert.Equal("P2", Db.Scalar("select 产品编号 from SOLROTIAPrice"));
             f.Close();
@@ -202,13 +189,13 @@ namespace SOLROTIA.Tests
             Ui.Set(f, "combgsmc1", "甲");
             Ui.Set(f, "txtbh", "P1");
             Ui.Click(f, "cmdfind_Click");
-            Assert.Equal("P1", Grid(f, "dgzdsb").Rows.Cast<DataRow>().Single()[1]);
-            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Assert.Equal("P1", Ui.Shown(f, "dgzdsb").Rows.Cast<DataRow>().Single()[1]);
+            Ui.Pick(f, "dgzdsb", 0, "dgzdsb_Click");
             Assert.StartsWith("P1|", products.SelectedItem.ToString());
             Ui.Set(f, "txtdj", "8.5");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "cmdmod_Click"));
             Assert.Equal(8.5f, new CustomerProductPrice().Price("甲公司", "P1"));
-            Pick(f, "dgzdsb", 0, "dgzdsb_Click");
+            Ui.Pick(f, "dgzdsb", 0, "dgzdsb_Click");
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(f, "cmddel_Click"));
             Assert.Equal(-1f, new CustomerProductPrice().Price("甲公司", "P1"));
             Assert.Equal(9f, new CustomerProductPrice().Price("甲公司", "P2"));
@@ -225,11 +212,11 @@ namespace SOLROTIA.Tests
                 Form f = job[0] == "订单细节尺寸" ? (Form)Ui.Open<FormDetailSize>(job[0]) : Ui.Open<FormOrderDetailStuff>(job[0]);
                 Ui.Set(f, "comblb", "旧");
                 Assert.Equal(new[] { "该添加完成" }, Ui.Click(f, "cmdadd_Click"));
-                Pick(f, "dgckmc", 0, "dgckmc_Click");
+                Ui.Pick(f, "dgckmc", 0, "dgckmc_Click");
                 Ui.Set(f, "comblb", "新");
                 Assert.Equal(new[] { "修改完成！" }, Ui.Click(f, "cmdmod_Click"));
                 Assert.Equal("新", Db.Scalar("select " + job[2] + " from " + job[1]));
-                Pick(f, "dgckmc", 0, "dgckmc_Click");
+                Ui.Pick(f, "dgckmc", 0, "dgckmc_Click");
                 Assert.Equal(new[] { "删除完成！" }, Ui.Click(f, "cmdcls_Click"));
                 Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from " + job[1])));
                 foreach (string action in new[] { "添加", "修改", "删除" })

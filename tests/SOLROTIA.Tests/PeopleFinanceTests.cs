@@ -10,22 +10,9 @@ namespace SOLROTIA.Tests
     // each opened from the main window's menu and driven through its own controls.
     public class PeopleFinanceTests
     {
-        /// <summary>Makes a grid row current and clicks it, as a user does.</summary>
-        static List<string> Pick(Form form, string grid, int row, string handler)
-        {
-            Ui.Get<DataGrid>(form, grid).CurrentRowIndex = row;
-            return Ui.Click(form, handler);
-        }
-
-        static DataTable Shown(Form form, string grid)
-        {
-            DataGrid g = Ui.Get<DataGrid>(form, grid);
-            return ((DataSet)g.DataSource).Tables[g.DataMember];
-        }
-
         static string[] Column(Form form, string grid, string column)
         {
-            return Shown(form, grid).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+            return Ui.Shown(form, grid).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
         }
 
         /// <summary>Runs a print button and returns a column of the data source the report viewer shows, closing the viewer.</summary>
@@ -69,7 +56,7 @@ namespace SOLROTIA.Tests
             Assert.Equal(1, Count("select count(*) from SOLROTIAAudit where 窗体='用户设置' and 动作='添加' and 操作者='boss'"));
 
             Db.Exec("insert into SOLROTIAGrant select 'zhao'," + string.Join(",", Enumerable.Repeat("0", 40)));
-            Assert.Empty(Pick(form, "dgscsg", 2, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 2, "dgscsg_Click"));
             Assert.Equal("印刷", Ui.Get<TextBox>(form, "txtbm").Text);
             Ui.Set(form, "txtxm", "zhaoyi");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
@@ -92,10 +79,10 @@ namespace SOLROTIA.Tests
             Ui.Set(form, "txtxm", "qian");
             Assert.Equal(new[] { "请输入性别和职务！" }, Ui.Click(form, "cmdadd_Click"));
             Assert.Equal(0, Count("select count(*) from SOLROTIAUser where 姓名='qian'"));
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.False(Ui.Get<Button>(form, "cmddel").Enabled);
             Assert.Equal(new[] { "用户名admin不允许删除！" }, Ui.Click(form, "cmddel_Click"));
-            Assert.Empty(Pick(form, "dgscsg", 1, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 1, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Equal(new[] { "admin" }, Column(form, "dgscsg", "姓名"));
             Assert.Equal(1, Count("select count(*) from SOLROTIAAudit where 动作='删除' and 语句 like '%boss%'"));
@@ -110,9 +97,9 @@ namespace SOLROTIA.Tests
             Db.Exec("insert into SOLROTIAUser (姓名,密码,职务) values ('sun','" + GrantSOLROTIA.MD5("888") + "','员工')");
             FormQxgl form = Ui.Open<FormQxgl>("权限设置");
             Assert.Equal(new[] { "请选择用户！" }, Ui.Click(form, "cmdok_Click"));
-            Assert.Empty(Pick(form, "dgyhlb", 1, "dgyhlb_Click"));
+            Assert.Empty(Ui.Pick(form, "dgyhlb", 1, "dgyhlb_Click"));
             Assert.True(Ui.Get<CheckBox>(form, "ckbyhsz").Checked);
-            Assert.Equal(new[] { "该用户还没有赋予权限！" }, Pick(form, "dgyhlb", 2, "dgyhlb_Click"));
+            Assert.Equal(new[] { "该用户还没有赋予权限！" }, Ui.Pick(form, "dgyhlb", 2, "dgyhlb_Click"));
             foreach (CheckBox c in new[] { "ckbyhsz", "ckbqxsz", "ckbkhsz", "ckbszgl", "ckbkqgl" }.Select(n => Ui.Get<CheckBox>(form, n)))
                 c.Checked = c.Name == "ckbkhsz" || c.Name == "ckbszgl";
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdok_Click"));
@@ -145,11 +132,11 @@ namespace SOLROTIA.Tests
             Assert.Equal(new[] { "该添加完成" }, Ui.Click(form, "cmdadd_Click"));
             Ui.Set(form, "comblb", "水电");
             Assert.Equal(new[] { "该添加完成" }, Ui.Click(form, "cmdadd_Click"));
-            Assert.Empty(Pick(form, "dgckmc", 0, "dgckmc_Click"));
+            Assert.Empty(Ui.Pick(form, "dgckmc", 0, "dgckmc_Click"));
             Ui.Set(form, "comblb", "办公用品");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
             Assert.Equal(new[] { "办公用品", "水电" }, Column(form, "dgckmc", "类别"));
-            Assert.Empty(Pick(form, "dgckmc", 0, "dgckmc_Click"));
+            Assert.Empty(Ui.Pick(form, "dgckmc", 0, "dgckmc_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmdcls_Click"));
             Assert.Equal(new[] { "水电" }, Column(form, "dgckmc", "类别"));
             Assert.Equal(4, Count("select count(*) from SOLROTIAAudit where 窗体='收支种类设置'"));
@@ -188,13 +175,13 @@ namespace SOLROTIA.Tests
             Assert.Empty(Ui.Click(form, "cmdfind_Click"));
             Assert.Equal(new[] { "印刷费" }, Column(form, "dgscsg", "名称"));
 
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new System.DateTime(2026, 12, 5), Ui.Get<DateTimePicker>(form, "dtfsrq").Value.Date);
             Ui.Set(form, "txtje", "350");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
             Assert.Equal(350m, System.Convert.ToDecimal(Db.Scalar("select 金额 from SOLROTIAExpense where 名称='印刷费'")));
             Assert.Equal(new[] { "印刷费" }, Print(form, "cmddy_Click", "DataSet1_VDPSExpense", "名称"));
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Empty(Column(form, "dgscsg", "名称"));
             Assert.Equal(5, Count("select count(*) from SOLROTIAAudit where 窗体='成本支出'"));
@@ -245,7 +232,7 @@ namespace SOLROTIA.Tests
             Assert.Empty(Ui.Click(form, "cmdfind_Click"));
             Assert.Equal(new[] { "覆膜" }, Column(form, "dgscsg", "外协名称"));
 
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new System.DateTime(2026, 12, 20), Ui.Get<DateTimePicker>(form, "dtjhrq").Value.Date);
             Ui.Set(form, "combfkzt", "已付款");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
@@ -254,7 +241,7 @@ namespace SOLROTIA.Tests
             Ui.Set(form, "combfkzt1", "");
             Assert.Empty(Ui.Click(form, "cmdfind_Click"));
             Assert.Equal(new[] { "覆膜", "烫金" }, Print(form, "cmddy_Click", "DataSet1_SOLROTIAOutOrder", "外协名称"));
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Equal(new[] { "烫金" }, Column(form, "dgscsg", "外协名称"));
             Assert.Equal(5, Count("select count(*) from SOLROTIAAudit where 窗体='外协管理'"));
@@ -300,14 +287,14 @@ namespace SOLROTIA.Tests
             Assert.Equal(new[] { "装订" }, Column(form, "dgzdsb", "工序"));
             Ui.Set(form, "txtddh1", "五");
             Assert.Empty(Ui.Click(form, "cmdfind_Click"));
-            Assert.Equal(2, Shown(form, "dgzdsb").Rows.Count);
+            Assert.Equal(2, Ui.Shown(form, "dgzdsb").Rows.Count);
 
-            Assert.Empty(Pick(form, "dgzdsb", 0, "dgzdsb_Click"));
+            Assert.Empty(Ui.Pick(form, "dgzdsb", 0, "dgzdsb_Click"));
             Assert.Equal("印刷", Ui.Get<ComboBox>(form, "combgx").Text);
             Ui.Set(form, "txtsl", "250");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
             Assert.Equal(250, Count("select 数量 from SOLROTIAPiecework where 订单号=6"));
-            Assert.Empty(Pick(form, "dgzdsb", 0, "dgzdsb_Click"));
+            Assert.Empty(Ui.Pick(form, "dgzdsb", 0, "dgzdsb_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Equal(new[] { "5" }, Column(form, "dgzdsb", "订单号"));
             form.Close();
@@ -350,11 +337,11 @@ namespace SOLROTIA.Tests
             Assert.Empty(Ui.Click(form, "cmdfind_Click"));
             Assert.Equal(new[] { "1.5" }, Column(form, "dgscsg", "天数"));
 
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Ui.Set(form, "txtts", "0.5");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
             Assert.Equal(new[] { "0.5" }, Print(form, "cmddy_Click", "DataSet1_SOLROTIAWorkTime", "天数"));
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Empty(Column(form, "dgscsg", "天数"));
             Assert.Equal(6, Count("select count(*) from SOLROTIAAudit where 窗体='考勤管理'"));
@@ -397,18 +384,18 @@ namespace SOLROTIA.Tests
             Ui.Get<ComboBox>(form, "combyg1").SelectedItem = "zhou";
             Assert.Empty(Ui.Click(form, "cmdsearch_Click"));
             Assert.Equal(new[] { "处罚", "奖励" }, Column(form, "dgscsg", "奖励处罚"));
-            Assert.Empty(Pick(form, "dgscsg", 1, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 1, "dgscsg_Click"));
             Assert.Equal("奖励", Ui.Get<ComboBox>(form, "combjlcf").Text);
             Ui.Get<ComboBox>(form, "combjlcf1").SelectedItem = "奖励";
             Assert.Empty(Ui.Click(form, "cmdsearch_Click"));
             Assert.Equal(new[] { "200.0000" }, Column(form, "dgscsg", "金额"));
 
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal("zhou", Ui.Get<ComboBox>(form, "combyg").Text);
             Ui.Set(form, "txtje", "300");
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdmod_Click"));
             Assert.Equal(new[] { "300.0000" }, Print(form, "cmdcls_Click", "DataSet1_SOLROTIAReward", "金额"));
-            Assert.Empty(Pick(form, "dgscsg", 0, "dgscsg_Click"));
+            Assert.Empty(Ui.Pick(form, "dgscsg", 0, "dgscsg_Click"));
             Assert.Equal(new[] { "删除完成！" }, Ui.Click(form, "cmddel_Click"));
             Assert.Empty(Column(form, "dgscsg", "金额"));
             Assert.Equal(6, Count("select count(*) from SOLROTIAAudit where 窗体='奖惩管理'"));

@@ -65,6 +65,20 @@ namespace SOLROTIA.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
+        /// <summary>Makes a grid row current and clicks it, as a user does.</summary>
+        public static List<string> Pick(Form form, string grid, int row, string handler)
+        {
+            Get<DataGrid>(form, grid).CurrentRowIndex = row;
+            return Click(form, handler);
+        }
+
+        /// <summary>The table a grid shows.</summary>
+        public static System.Data.DataTable Shown(Form form, string grid)
+        {
+            DataGrid g = Get<DataGrid>(form, grid);
+            return ((System.Data.DataSet)g.DataSource).Tables[g.DataMember];
+        }
+
         public static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, All).GetValue(form);
