@@ -674,6 +674,10 @@ namespace SOLROTIA
 		}
 		private void qxclear()
 		{
+			foreach(TabPage page in tabControl1.TabPages)
+				foreach(Control box in page.Controls)
+					if(box is CheckBox)
+						((CheckBox)box).Checked=false;
 		}
 
 		/// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -115,6 +116,26 @@ namespace SOLROTIA.Tests
                 Assert.True(menu["客户设置"] && menu["收支管理"]);
                 Assert.False(menu["用户设置"] || menu["权限设置"] || menu["考勤管理"]);
             }
+        }
+
+        [Fact]
+        public void PickingAUserWithoutRightsUnticksEveryBoxSoOnlyTheTickedRightIsSaved()
+        {
+            Db.Fresh();
+            Db.LoginAs("boss", "总经理");
+            Db.Exec("insert into SOLROTIAUser (姓名,密码,职务) values ('sun','x','员工')");
+            FormQxgl form = Ui.Open<FormQxgl>("权限设置");
+            Assert.Empty(Ui.Pick(form, "dgyhlb", 1, "dgyhlb_Click"));
+            Assert.Equal(new[] { "该用户还没有赋予权限！" }, Ui.Pick(form, "dgyhlb", 2, "dgyhlb_Click"));
+            List<CheckBox> boxes = typeof(FormQxgl).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(CheckBox)).Select(f => (CheckBox)f.GetValue(form)).ToList();
+            Assert.Equal(38, boxes.Count);
+            Assert.DoesNotContain(boxes, b => b.Checked);
+            Ui.Get<CheckBox>(form, "ckbjjrb").Checked = true;
+            Assert.Equal(new[] { "修改完成！" }, Ui.Click(form, "cmdok_Click"));
+            DataRow row = Db.Query("select * from SOLROTIAGrant where 用户名='sun'").Rows[0];
+            Assert.Equal(new[] { "计件日报" }, row.Table.Columns.Cast<DataColumn>().Skip(1).Where(c => (bool)row[c]).Select(c => c.ColumnName));
+            form.Close();
         }
 
         static void Date(Form form, string picker, int month, int day)
