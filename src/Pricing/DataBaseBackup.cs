@@ -36,6 +36,10 @@ namespace Pricing
                {
                    MessageBox.Show("数据自动备份失败，请到菜单系统设置->其他参数设置中填写数据备份的文件夹！"+s.ToString());
                }
+               catch (ArgumentException s)
+               {
+                   MessageBox.Show("数据自动备份失败，请到菜单系统设置->其他参数设置中填写数据备份的文件夹！"+s.ToString());
+               }
            }
        }
        /// <summary>
@@ -95,6 +99,10 @@ namespace Pricing
                    }
                }
                catch (IOException s)
+               {
+                   MessageBox.Show("数据自动备份失败。解决办法：1、请到菜单系统设置->其他参数设置中修改数据备份的文件夹！2、设置服务器的备份目录访问权限！" + s.ToString());
+               }
+               catch (ArgumentException s)
                {
                    MessageBox.Show("数据自动备份失败。解决办法：1、请到菜单系统设置->其他参数设置中修改数据备份的文件夹！2、设置服务器的备份目录访问权限！" + s.ToString());
                }
