@@ -794,7 +794,9 @@ namespace Pricing
 						// 反审 here. Users without the unapprove right get the button disabled.
 						if(cmdsh.Text == "反审"&&GrantSOLROTIA.fsbjd==0 ) //反审权限检查没通过
 						cmdsh.Enabled = false;
-					    button1.Enabled =true;
+						else
+						cmdsh.Enabled = true;
+					    button1.Enabled = GrantSOLROTIA.dybjd == 1;
 
 					}
 					else
@@ -822,7 +824,7 @@ namespace Pricing
 						}
 						else
 						{
-							button1.Enabled =true;
+							button1.Enabled = GrantSOLROTIA.dybjd == 1;
 						}
 
 					}
