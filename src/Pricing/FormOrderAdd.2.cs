@@ -338,6 +338,7 @@ namespace Pricing
                         zddg = ProductPrice.PreStartPrice(rw["纸张编号"].ToString());
                         dg = float.Parse(rw["单价"].ToString()) * float.Parse(rw["数量"].ToString());
                         if (dg >= zddg) zzfy += dg; else zzfy += zddg;
+                        if (dg >= zddg) bjzzfy += dg; else bjzzfy += zddg;
                     }
                 }
                 txtzzfy.Text = zzfy.ToString("#.00");
