@@ -21,6 +21,22 @@ namespace Pricing
 		}
 
 		/// <summary>
+		/// Reads every flag cell of the in-memory line items, so a cell that cannot be read
+		/// throws here, before anything is written.
+		/// </summary>
+		private void CheckDetailFlags()
+		{
+			foreach(string t in new string[]{"SOLROTIAOrderDetail_pre","SOLROTIAOrderDetail_plate","SOLROTIAOrderDetail_after"})
+				foreach(DataRow dr in dataset1.Tables[t].Rows)
+					bool.Parse(dr["打折"].ToString());
+			foreach(DataRow dr in dataset1.Tables["SOLROTIAOrderDetail_print"].Rows)
+			{
+				bool.Parse(dr["自带纸"].ToString());
+				bool.Parse(dr["印刷打折"].ToString());
+			}
+		}
+
+		/// <summary>
 		/// Saves the form in one of three modes chosen by selform: "修改" rewrites an existing order
 		/// and its line items, "收款" records only the payment fields, and any other value inserts a
 		/// new order. After a successful insert, selform becomes "修改", so the next click updates
@@ -98,6 +114,7 @@ namespace Pricing
 					
 					// Line items are rewritten only when the header update reports "ok". A failed
 					// header update leaves the old items untouched.
+					CheckDetailFlags();
 					if(Database.InsertBySql(str)=="ok")
 					{
 						string str1,str2,str3,str4;
@@ -407,18 +424,27 @@ namespace Pricing
 						
 						// The new order number is found again by matching salesman and order date.
 						// DataType 0 uses the #...# date literal form, and the other branch uses a
-						// quoted string. If several orders match, the first returned row is taken.
+						// quoted string. If several orders match, the highest order number is taken.
 						// If none match, Rows[0] throws and the catch reports it.
 						if(connection.DataType==0)
 						{
-							str="select 订单号 from [SOLROTIAOrder] where 业务员='"+SqlText(SalesmanComboBox.Text.Trim())+"' and 接单日期=#"+OrderDatePicker.Value+"#";
+							str="select 订单号 from [SOLROTIAOrder] where 业务员='"+SqlText(SalesmanComboBox.Text.Trim())+"' and 接单日期=#"+OrderDatePicker.Value+"# order by 订单号 desc";
 						}
 						else
 						{
-							str="select 订单号 from [SOLROTIAOrder] where 业务员='"+SqlText(SalesmanComboBox.Text.Trim())+"' and 接单日期='"+OrderDatePicker.Value+"'";
+							str="select 订单号 from [SOLROTIAOrder] where 业务员='"+SqlText(SalesmanComboBox.Text.Trim())+"' and 接单日期='"+OrderDatePicker.Value+"' order by 订单号 desc";
 						}
 						Database.FillDataset(str,"zdsb",dataset);
 						curgdid=dataset.Tables["zdsb"].Rows[0][0].ToString();
+						// Switching to edit mode as soon as the order number is known means a
+						// second click updates this order by curgdid instead of inserting a
+						// duplicate, even when saving its items fails below.
+						SaveButton.Text="保存";
+						selform="修改";
+						// Without the edit grant, the button is disabled after the first save, so
+						// the order cannot be changed from this form.
+						if(GrantSOLROTIA.xggd==0)
+							SaveButton.Enabled=false;
 
 						string str1,str2,str3,str4;
 						// A freshly assigned order number should have no items, but the delete is
@@ -615,15 +641,7 @@ namespace Pricing
 						{
 							PrintOrderButton.Enabled=true;
 						}
-						// Switching to edit mode here means a second click updates this order by
-						// curgdid instead of inserting a duplicate.
-						SaveButton.Text="保存";
-						selform="修改";
 						str="";
-						// Without the edit grant, the button is disabled after the first save, so
-						// the order cannot be changed from this form.
-						if(GrantSOLROTIA.xggd==0)
-							SaveButton.Enabled=false;
 					}						
 					else
 					{
