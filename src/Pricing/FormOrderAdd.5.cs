@@ -31,6 +31,7 @@ namespace Pricing
         //审核操作
         private void cmdsh_Click(object sender, System.EventArgs e)
         {
+            bool printWas = PrintOrderButton.Enabled, saveWas = SaveButton.Enabled, reviewWas = ReviewButton.Enabled;
             try
             {
                 string mystr = "update [SOLROTIAOrder] set ";
@@ -116,11 +117,15 @@ namespace Pricing
                         ReviewButton.Enabled = false;
                 }
                 else
+                {
+                    PrintOrderButton.Enabled = printWas; SaveButton.Enabled = saveWas; ReviewButton.Enabled = reviewWas;
                     MessageBox.Show("无法完成修改，请检查所填数据格式是否正确，网络状况是否良好！");
+                }
                 mystr = "";
             }
             catch (Exception e1)
             {
+                PrintOrderButton.Enabled = printWas; SaveButton.Enabled = saveWas; ReviewButton.Enabled = reviewWas;
                 MessageBox.Show("出错！");
             }
         }
