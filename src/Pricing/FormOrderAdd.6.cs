@@ -169,7 +169,9 @@ namespace Pricing
                         case "与印品数量*页数成正比":
                             // For the product rule, copies and pages are both parsed as float
                             // here. For example, 500 copies of 16 pages gives 8000.
-                            txtsl_pre.Text = Convert.ToString(float.Parse(txtypsl.Text) * float.Parse(txtym.Text));
+                            float copies, pages;
+                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
+                                txtsl_pre.Text = Convert.ToString(copies * pages);
                             break;
                         default:
                             break;
@@ -202,7 +204,9 @@ namespace Pricing
                             txtsl_plate.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            txtsl_plate.Text = Convert.ToString(float.Parse(txtypsl.Text) * float.Parse(txtym.Text));
+                            float copies, pages;
+                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
+                                txtsl_plate.Text = Convert.ToString(copies * pages);
                             break;
                         default:
                             break;
@@ -235,7 +239,9 @@ namespace Pricing
                             txtsl_after.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            txtsl_after.Text = Convert.ToString(float.Parse(txtypsl.Text) * float.Parse(txtym.Text));
+                            float copies, pages;
+                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
+                                txtsl_after.Text = Convert.ToString(copies * pages);
                             break;
                         default:
                             break;
@@ -270,7 +276,9 @@ namespace Pricing
                             txtsl_print.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            txtsl_print.Text = Convert.ToString(float.Parse(txtypsl.Text) * float.Parse(txtym.Text));
+                            float copies, pages;
+                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
+                                txtsl_print.Text = Convert.ToString(copies * pages);
                             break;
                         default:
                             break;
@@ -304,7 +312,9 @@ namespace Pricing
                             txtyssl_print.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            txtyssl_print.Text = Convert.ToString(float.Parse(txtypsl.Text) * float.Parse(txtym.Text));
+                            float copies, pages;
+                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
+                                txtyssl_print.Text = Convert.ToString(copies * pages);
                             break;
                         default:
                             break;
