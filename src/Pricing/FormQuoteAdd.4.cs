@@ -80,8 +80,8 @@ namespace Pricing
                     sql = sql + "接单日期='" + orderDate.Value + "',";
                     sql = sql + "客户='" + SqlText(CustomerName.Text) + "',";
                     sql = sql + "审核人='" + SqlText(consignee.Text) + "',";
-                    // int.Parse and float.Parse use the current culture for both parsing and
-                    // formatting. The number written into the SQL is whatever float.ToString
+                    // int.Parse and decimal.Parse use the current culture for both parsing and
+                    // formatting. The number written into the SQL is whatever decimal.ToString
                     // produces.
                     sql = sql + "印品数量=" + int.Parse(PrintProcessQuantity.Text) + ",";
                     sql = sql + "页码=" + int.Parse(PlateNumber.Text) + ",";
@@ -96,13 +96,13 @@ namespace Pricing
                     sql = sql + "票据类型='" + SqlText(invoiceType.Text) + "',";
                     sql = sql + "税金='" + SqlText(txtshuijin.Text) + "',";
                     sql = sql + "税金比例='" + SqlText(actualRatio.Text) + "',";
-                    sql = sql + "印前费用=" + float.Parse(OtherFee.Text) + ",";
-                    sql = sql + "制版费用=" + float.Parse(BindingFee.Text) + ",";
-                    sql = sql + "纸张费用=" + float.Parse(ProductionFee.Text) + ",";
-                    sql = sql + "印刷费用=" + float.Parse(printingFee.Text) + ",";
-                    sql = sql + "印后费用=" + float.Parse(FinishingFee.Text) + ",";
-                    sql = sql + "订单总价=" + float.Parse(OrderTotal.Text) + ",";
-                    sql = sql + "报价总价=" + float.Parse(QuoteTotal.Text) + ",";
+                    sql = sql + "印前费用=" + decimal.Parse(OtherFee.Text) + ",";
+                    sql = sql + "制版费用=" + decimal.Parse(BindingFee.Text) + ",";
+                    sql = sql + "纸张费用=" + decimal.Parse(ProductionFee.Text) + ",";
+                    sql = sql + "印刷费用=" + decimal.Parse(printingFee.Text) + ",";
+                    sql = sql + "印后费用=" + decimal.Parse(FinishingFee.Text) + ",";
+                    sql = sql + "订单总价=" + decimal.Parse(OrderTotal.Text) + ",";
+                    sql = sql + "报价总价=" + decimal.Parse(QuoteTotal.Text) + ",";
                     // Keeps the picked settlement day and takes the time of day from the clock.
                     // For example, a day picked at 00:00 and saved at 14:30 is stored as that day
                     // at 14:30.
@@ -296,7 +296,7 @@ namespace Pricing
                         sql = sql + "0,";
                     }
                     // In this path, SqlNumber puts the typed text into the SQL unchanged once it
-                    // has parsed. The update path re-formats numbers with int and float instead.
+                    // has parsed. The update path re-formats numbers with int and decimal instead.
                     sql = sql + SqlNumber(PrintProcessQuantity.Text) + ",";
                     sql = sql + SqlNumber(PlateNumber.Text) + ",'";
                     sql = sql + SqlText(productSize.Text) + "','";
@@ -337,17 +337,25 @@ namespace Pricing
                         // DataType 0 wraps the date in #...#, other types wrap it in quotes.
                         if (connection.DataType == 0)
                         {
-                            sql = "select 订单号 from [SOLROTIAQuote] where 业务员='" + SqlText(salesperson.Text.Trim()) + "' and 接单日期=#" + orderDate.Value + "#";
+                            sql = "select top 1 订单号 from [SOLROTIAQuote] where 业务员='" + SqlText(salesperson.Text.Trim()) + "' and 接单日期=#" + orderDate.Value + "# order by 订单号 desc";
                         }
                         else
                         {
-                            sql = "select 订单号 from [SOLROTIAQuote] where 业务员='" + SqlText(salesperson.Text.Trim()) + "' and 接单日期='" + orderDate.Value + "'";
+                            sql = "select top 1 订单号 from [SOLROTIAQuote] where 业务员='" + SqlText(salesperson.Text.Trim()) + "' and 接单日期='" + orderDate.Value + "' order by 订单号 desc";
                         }
                         databaseConnection.FillDataset(sql, "zdsb", dataset);
-                        // Takes the first row returned. If no row matches, Rows[0] throws and the
+                        // Takes the newest matching quote. If no row matches, Rows[0] throws and the
                         // catch block reports it. By then the header row already exists, but it
                         // has no details.
                         curgdid = dataset.Tables["zdsb"].Rows[0][0].ToString();
+                        // From here on the form acts as an editor for the saved quote, even when
+                        // saving its details fails below.
+                        cmdSave.Text = "保存";
+                        selform = "修改";
+                        // Users without the xgbjd grant lose the save button after creating a
+                        // quote, so they cannot update it later.
+                        if (GrantSOLROTIA.xgbjd == 0)
+                            cmdSave.Enabled = false;
                         ///删除原有细节记录
                         string sql1 = "delete from [SOLROTIAQuoteDetail1] where 订单号=" + curgdid;
                         string sql2 = "delete from [SOLROTIAQuoteDetail2] where 订单号=" + curgdid;
@@ -479,14 +487,7 @@ namespace Pricing
                         {
                             cmdProof.Enabled = true;
                         }
-                        // From here on the form acts as an editor for the saved quote.
-                        cmdSave.Text = "保存";
-                        selform = "修改";
                         sql = "";
-                        // Users without the xgbjd grant lose the save button after creating a
-                        // quote, so they cannot update it later.
-                        if (GrantSOLROTIA.xgbjd == 0)
-                            cmdSave.Enabled = false;
                     }
                     else
                         MessageBox.Show("无法完成，请检查所填数据格式是否正确，网络状况是否良好！");
