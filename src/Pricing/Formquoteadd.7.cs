@@ -88,7 +88,7 @@ namespace Pricing
 			// Integer style accepts surrounding whitespace and a leading sign, and the invariant
 			// culture keeps the check the same on every machine locale. The original string is
 			// returned rather than the parsed value, so " 42" passes and is used as " 42".
-			if( curgdid != null && !long.TryParse( curgdid, NumberStyles.Integer, CultureInfo.InvariantCulture, out value ) )
+			if( curgdid == null || !long.TryParse( curgdid, NumberStyles.Integer, CultureInfo.InvariantCulture, out value ) )
 			{
 				// Comparing 订单号 with NULL matches no rows, so the report opens with empty tables
 				// instead of failing.
