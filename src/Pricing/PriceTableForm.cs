@@ -792,11 +792,12 @@ namespace Pricing
 						case "与页数成正比":
 							((FormOrderAdd)(this.Owner)).txtsl_after.Text=((FormOrderAdd)(this.Owner)).txtym.Text;
 							break;
-						// Quantity is copies times pages, e.g. 500 * 32 gives "16000"; float.Parse
-						// throws on an empty or non-numeric box, and the exception is not caught
-						// here.
+						// Quantity is copies times pages, e.g. 500 * 32 gives "16000"; an empty or
+						// non-numeric box leaves the quantity unfilled.
 						case "与印品数量*页数成正比":
-							((FormOrderAdd)(this.Owner)).txtsl_after.Text=System.Convert.ToString(float.Parse(((FormOrderAdd)(this.Owner)).txtypsl.Text)*float.Parse(((FormOrderAdd)(this.Owner)).txtym.Text));
+							float ypsl,ym;
+							if(float.TryParse(((FormOrderAdd)(this.Owner)).txtypsl.Text,out ypsl)&&float.TryParse(((FormOrderAdd)(this.Owner)).txtym.Text,out ym))
+								((FormOrderAdd)(this.Owner)).txtsl_after.Text=System.Convert.ToString(ypsl*ym);
 							break;
 						default:
 							break;
@@ -820,7 +821,9 @@ namespace Pricing
 							((FormQuoteAdd)(this.Owner)).txtsl_after.Text=((FormQuoteAdd)(this.Owner)).PlateNumber.Text;
 							break;
 						case "与印品数量*页数成正比":
-							((FormQuoteAdd)(this.Owner)).txtsl_after.Text=System.Convert.ToString(float.Parse(((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text)*float.Parse(((FormQuoteAdd)(this.Owner)).PlateNumber.Text));
+							float qsl,qym;
+							if(float.TryParse(((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text,out qsl)&&float.TryParse(((FormQuoteAdd)(this.Owner)).PlateNumber.Text,out qym))
+								((FormQuoteAdd)(this.Owner)).txtsl_after.Text=System.Convert.ToString(qsl*qym);
 							break;
 						default:
 							break;
