@@ -284,12 +284,13 @@ namespace Pricing
 							((FormOrderAdd)(this.Owner)).txtsl_plate.Text = ((FormOrderAdd)(this.Owner)).txtym.Text;
 							break;
 						// Quantity is print run times pages, for example 500 × 16 = 8000.
-						// float.Parse throws here, with no catch, if either owner field is blank
-						// or not a number.
+						// If either owner field is blank or not a number, the quantity is left
+						// untouched.
 						case "与印品数量*页数成正比":
-							((FormOrderAdd)(this.Owner)).txtsl_plate.Text = Convert.ToString(
-								float.Parse(((FormOrderAdd)(this.Owner)).txtypsl.Text) *
-								float.Parse(((FormOrderAdd)(this.Owner)).txtym.Text));
+							float ypslOrder, ymOrder;
+							if(float.TryParse(((FormOrderAdd)(this.Owner)).txtypsl.Text, out ypslOrder) &&
+								float.TryParse(((FormOrderAdd)(this.Owner)).txtym.Text, out ymOrder))
+								((FormOrderAdd)(this.Owner)).txtsl_plate.Text = Convert.ToString(ypslOrder * ymOrder);
 						
 							break;
 					
@@ -318,9 +319,10 @@ namespace Pricing
 							((FormQuoteAdd)(this.Owner)).txtsl_plate.Text = ((FormQuoteAdd)(this.Owner)).PlateNumber.Text;
 							break;
 						case "与印品数量*页数成正比":
-							((FormQuoteAdd)(this.Owner)).txtsl_plate.Text = Convert.ToString(
-								float.Parse(((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text) *
-								float.Parse(((FormQuoteAdd)(this.Owner)).PlateNumber.Text));
+							float ypslQuote, ymQuote;
+							if(float.TryParse(((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text, out ypslQuote) &&
+								float.TryParse(((FormQuoteAdd)(this.Owner)).PlateNumber.Text, out ymQuote))
+								((FormQuoteAdd)(this.Owner)).txtsl_plate.Text = Convert.ToString(ypslQuote * ymQuote);
 						
 							break;
 					
