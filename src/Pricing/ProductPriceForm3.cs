@@ -346,7 +346,9 @@ namespace Pricing
 							((FormOrderAdd)this.Owner).txtsl_print.Text = ((FormOrderAdd)this.Owner).txtym.Text;
 							break;
 						case "与印品数量*页数成正比":
-							((FormOrderAdd)this.Owner).txtsl_print.Text = System.Convert.ToString(float.Parse(((FormOrderAdd) this.Owner).txtypsl.Text) * float.Parse(((FormOrderAdd) this.Owner).txtym.Text));
+							float ypsl,ym;
+							if(float.TryParse(((FormOrderAdd) this.Owner).txtypsl.Text,out ypsl) && float.TryParse(((FormOrderAdd) this.Owner).txtym.Text,out ym))
+								((FormOrderAdd)this.Owner).txtsl_print.Text = System.Convert.ToString(ypsl * ym);
 							break;
 						default:
 							break;
@@ -373,7 +375,9 @@ namespace Pricing
 							((FormQuoteAdd)this.Owner).txtsl_print.Text = ((FormQuoteAdd)this.Owner).PlateNumber.Text;
 							break;
 						case "与印品数量*页数成正比":
-							((FormQuoteAdd)this.Owner).txtsl_print.Text = System.Convert.ToString(float.Parse(((FormQuoteAdd) this.Owner).PrintProcessQuantity.Text) * float.Parse(((FormQuoteAdd) this.Owner).PlateNumber.Text));
+							float sl,bs;
+							if(float.TryParse(((FormQuoteAdd) this.Owner).PrintProcessQuantity.Text,out sl) && float.TryParse(((FormQuoteAdd) this.Owner).PlateNumber.Text,out bs))
+								((FormQuoteAdd)this.Owner).txtsl_print.Text = System.Convert.ToString(sl * bs);
 							break;
 						default:
 							break;
@@ -603,25 +607,9 @@ namespace Pricing
             // combpp1
             // 
             this.combpp1.Items.AddRange(new object[] {
-            "60g",
-            "70g",
-            "80g",
-            "90g",
-            "100g",
-            "105g",
-            "110g",
-            "120g",
-            "140g",
-            "150g",
-            "180g",
-            "190g",
-            "200g",
-            "250g",
-            "300g",
-            "350g",
-            "400g",
-            "",
-            ""});
+            "国产",
+            "国外",
+            "合资"});
             this.combpp1.Location = new System.Drawing.Point(426, 20);
             this.combpp1.Name = "combpp1";
             this.combpp1.Size = new System.Drawing.Size(78, 20);
