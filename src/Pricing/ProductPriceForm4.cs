@@ -268,7 +268,9 @@ namespace Pricing
                             ((FormOrderAdd)Owner).txtyssl_print.Text = ((FormOrderAdd)Owner).txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            ((FormOrderAdd)Owner).txtyssl_print.Text = Convert.ToString(float.Parse(((FormOrderAdd)Owner).txtypsl.Text) * float.Parse(((FormOrderAdd)Owner).txtym.Text));
+                            float orderQty, orderPages;
+                            if (float.TryParse(((FormOrderAdd)Owner).txtypsl.Text, out orderQty) && float.TryParse(((FormOrderAdd)Owner).txtym.Text, out orderPages))
+                                ((FormOrderAdd)Owner).txtyssl_print.Text = Convert.ToString(orderQty * orderPages);
                             break;
                     }
                 }
@@ -295,7 +297,9 @@ namespace Pricing
                         ((FormQuoteAdd)Owner).txtyssl_print.Text = ((FormQuoteAdd)Owner).PlateNumber.Text;
                         break;
                     case "与印品数量*页数成正比":
-                        ((FormQuoteAdd)Owner).txtyssl_print.Text = Convert.ToString(float.Parse(((FormQuoteAdd)Owner).PrintProcessQuantity.Text) * float.Parse(((FormQuoteAdd)Owner).PlateNumber.Text));
+                        float quoteQty, quotePages;
+                        if (float.TryParse(((FormQuoteAdd)Owner).PrintProcessQuantity.Text, out quoteQty) && float.TryParse(((FormQuoteAdd)Owner).PlateNumber.Text, out quotePages))
+                            ((FormQuoteAdd)Owner).txtyssl_print.Text = Convert.ToString(quoteQty * quotePages);
                         break;
                 }
             }
