@@ -2034,6 +2034,11 @@ namespace SOLROTIA
                           cmddy.Enabled = true;
                           button8.Enabled = true;
                       }
+                      else
+                      {
+                          cmddy.Enabled = false;
+                          button8.Enabled = false;
+                      }
                   }
                   else
                   {
@@ -2045,6 +2050,7 @@ namespace SOLROTIA
                   }
 
             if (GrantSOLROTIA.shgd == 0) cmdsh.Enabled = false;
+            if (cmdsh.Text == "反审" && GrantSOLROTIA.fsgd == 0) cmdsh.Enabled = false;
         }
 
         private void textBox9_TextChanged(object sender, System.EventArgs e)
@@ -2118,14 +2124,18 @@ namespace SOLROTIA
                                 sqlstr7 = "insert into [SOLROTIAOrderDetail](订单号,产品编号,种类,材料,颜色,单双面,尺寸,数量,单价,打折) values(" + this.curgdid + ",'" + sqlText(this.txtbh6.Text) + "','" + sqlText(this.combzl6.Text) + "','" + sqlText(this.combcl6.Text) + "','" + sqlText(this.combys6.Text) + "','" + sqlText(this.combdsm6.Text) + "','" + sqlText(this.combcc6.Text) + "'," + sqlNumber(this.txtsl6.Text) + "," + sqlNumber(this.txtdj6.Text) + "," + (checkBox6.Checked ? "1" : "0") + ")";
                             }
 
-                            dbc.UpdateBySql(sqlstr);
-                            dbc.DeleteBySql(sqlstr1);
-                            dbc.InsertBySql(sqlstr2);
-                            dbc.InsertBySql(sqlstr3);
-                            dbc.InsertBySql(sqlstr4);
-                            dbc.InsertBySql(sqlstr5);
-                            dbc.InsertBySql(sqlstr6);
-                            if (dbc.InsertBySql(sqlstr7) == "ok")
+                            bool saved = dbc.UpdateBySql(sqlstr) == "ok";
+                            if (saved)
+                            {
+                                dbc.DeleteBySql(sqlstr1);
+                                saved &= dbc.InsertBySql(sqlstr2) == "ok";
+                                saved &= dbc.InsertBySql(sqlstr3) == "ok";
+                                saved &= dbc.InsertBySql(sqlstr4) == "ok";
+                                saved &= dbc.InsertBySql(sqlstr5) == "ok";
+                                saved &= dbc.InsertBySql(sqlstr6) == "ok";
+                                saved &= dbc.InsertBySql(sqlstr7) == "ok";
+                            }
+                            if (saved)
                             {
                                 MessageBox.Show("修改完成！");
                                 SOLROTIA.connection.aqsj("修改工单", "保存", sqlstr);
@@ -2174,8 +2184,9 @@ namespace SOLROTIA
 
                             sqlstr = sqlstr + sqlText(this.txtbz.Text) + "');";
 
-                            dbc.InsertBySql(sqlstr);
-                            dbc.FillDataset("select max(订单号)  from SOLROTIAOrder ", "maxorder", dataset2);
+                            if (dbc.InsertBySql(sqlstr) != "ok") throw new Exception("无法完成，请检查所填数据格式是否正确，网络状况是否良好！");
+                            string maxsql = "select max(订单号)  from SOLROTIAOrder where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期=" + (SOLROTIA.connection.DataType == 0 ? "#" + this.dtjdrq.Value + "#" : "'" + this.dtjdrq.Value + "'");
+                            dbc.FillDataset(maxsql, "maxorder", dataset2);
                             this.curgdid = dataset2.Tables["maxorder"].Rows[0][0].ToString();
                             string sqlstr1 = "delete from [SOLROTIAOrderDetail] where 订单号=" + this.curgdid;
                             string sqlstr2, sqlstr3, sqlstr4, sqlstr5, sqlstr6, sqlstr7;
@@ -2209,11 +2220,11 @@ namespace SOLROTIA
                                 SOLROTIA.connection.aqsj("新开工单", "添加", sqlstr);
                                 if (SOLROTIA.connection.DataType == 0)
                                 {
-                                    sqlstr = "select 订单号 from [SOLROTIAOrder] where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期=#" + this.dtjdrq.Value + "#";
+                                    sqlstr = "select 订单号 from [SOLROTIAOrder] where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期=#" + this.dtjdrq.Value + "# order by 订单号 desc";
                                 }
                                 else
                                 {
-                                    sqlstr = "select 订单号 from [SOLROTIAOrder] where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期='" + this.dtjdrq.Value + "'";
+                                    sqlstr = "select 订单号 from [SOLROTIAOrder] where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期='" + this.dtjdrq.Value + "' order by 订单号 desc";
                                 }
                                 dbc.FillDataset(sqlstr, "zdsb", dataset);
                                 this.curgdid = dataset.Tables["zdsb"].Rows[0][0].ToString();
@@ -2620,10 +2631,7 @@ namespace SOLROTIA
         {
             try
             {
-                discountRate = float.Parse(txtzk.Text.Trim());
-                float zk2 = this.discountRate / 10.0f;
-                float bj = float.Parse(this.txtddzj.Text) * zk2;
-                txtbjzj.Text = bj.ToString();
+                computeprice();
             }
             catch (Exception e1)
             {
