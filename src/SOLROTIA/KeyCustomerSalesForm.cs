@@ -67,7 +67,8 @@ namespace SOLROTIA
         /// </summary>
         private void cmdfind_Click(object sender, System.EventArgs e)
         {
-            if (this.combkh.Text == "")
+            int topn;
+            if (!int.TryParse(this.combkh.Text, out topn) || topn <= 0)
             {
                 System.Windows.Forms.MessageBox.Show("客户必须选择前几名");
                 return;
@@ -87,12 +88,12 @@ namespace SOLROTIA
                 // The subquery copies tiaojian before the salesperson filter is added below, so
                 // each share is of all salespeople's approved sales in the range. For example, a
                 // customer with 200 out of a total of 1000 shows 20.
-                selectstr = "select top " + this.combkh.Text + " 客户,sum(报价总价) as 销售额 ,100*sum(报价总价)/( select sum(报价总价) from SOLROTIAOrder where " + tiaojian + " ) as 比例 from SOLROTIAOrder where ";   //选择客户，销售额，比例
+                selectstr = "select top " + topn + " 客户,sum(报价总价) as 销售额 ,100*sum(报价总价)/( select sum(报价总价) from SOLROTIAOrder where " + tiaojian + " ) as 比例 from SOLROTIAOrder where ";   //选择客户，销售额，比例
             }
             else
             {
                 tiaojian += " 是否审核=1 and datediff(day,接单日期,'" + this.dtjdrq1.Value + "')<=0 and datediff(day,接单日期,'" + this.dtjdrq2.Value + "')>=0 ";   //接单日期
-                selectstr = "select top " + this.combkh.Text + " 客户,sum(报价总价) as 销售额 ,100*sum(报价总价)/( select sum(报价总价) from SOLROTIAOrder where " + tiaojian + " ) as 比例 from SOLROTIAOrder where ";   //选择客户，销售额，比例
+                selectstr = "select top " + topn + " 客户,sum(报价总价) as 销售额 ,100*sum(报价总价)/( select sum(报价总价) from SOLROTIAOrder where " + tiaojian + " ) as 比例 from SOLROTIAOrder where ";   //选择客户，销售额，比例
             }
 
 
