@@ -794,8 +794,7 @@ namespace SOLROTIA
 					this.cmddel.Enabled=false;
 
 					this.cmdsh.Text="反审";
-					if(this.cmdsh.Text=="反审" && GrantSOLROTIA.fsgd==0 )
-						this.cmdsh.Enabled=false;
+					this.cmdsh.Enabled=(GrantSOLROTIA.fsgd!=0);
 				}
 				else
 				{
@@ -888,8 +887,7 @@ namespace SOLROTIA
 					this.cmddel.Enabled=false;
 
 					this.cmdsh.Text="反审";
-					if(this.cmdsh.Text=="反审" && GrantSOLROTIA.fsgd==0 )
-						this.cmdsh.Enabled=false;
+					this.cmdsh.Enabled=(GrantSOLROTIA.fsgd!=0);
 				}
 				else
 				{
