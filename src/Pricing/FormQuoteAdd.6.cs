@@ -187,7 +187,7 @@ namespace Pricing
                     // 数量相关 picks how quantity follows the job. Proportional to print count copies
                     // PrintProcessQuantity, proportional to pages copies PlateNumber, and the
                     // product form multiplies the two. Any other value leaves the quantity
-                    // unchanged. In the product case, a non-numeric field makes float.Parse throw.
+                    // unchanged, as does a non-numeric field in the product case.
                     switch (dataset1.Tables["pre"].Rows[0]["数量相关"].ToString())
                     {
                         case "与印品数量成正比":
@@ -196,7 +196,10 @@ namespace Pricing
                             this.PrePressQuantity.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
                             // Example: a print count of 500 and 8 pages gives a quantity of 4000.
-                            this.PrePressQuantity.Text = Convert.ToString(float.Parse(this.PrintProcessQuantity.Text) * float.Parse(this.PlateNumber.Text)); break;
+                            float copies, pages;
+                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
+                                this.PrePressQuantity.Text = Convert.ToString(copies * pages);
+                            break;
                     }
                 }
             }
@@ -224,7 +227,10 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtsl_plate.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            this.txtsl_plate.Text = Convert.ToString(float.Parse(this.PrintProcessQuantity.Text) * float.Parse(this.PlateNumber.Text)); break;
+                            float copies, pages;
+                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
+                                this.txtsl_plate.Text = Convert.ToString(copies * pages);
+                            break;
                     }
                 }
             }
@@ -252,7 +258,10 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtsl_after.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            this.txtsl_after.Text = Convert.ToString(float.Parse(this.PrintProcessQuantity.Text) * float.Parse(this.PlateNumber.Text)); break;
+                            float copies, pages;
+                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
+                                this.txtsl_after.Text = Convert.ToString(copies * pages);
+                            break;
                     }
                 }
             }
@@ -282,7 +291,10 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtsl_print.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            this.txtsl_print.Text = Convert.ToString(float.Parse(this.PrintProcessQuantity.Text) * float.Parse(this.PlateNumber.Text)); break;
+                            float copies, pages;
+                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
+                                this.txtsl_print.Text = Convert.ToString(copies * pages);
+                            break;
                     }
                 }
             }
@@ -310,7 +322,10 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtyssl_print.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            this.txtyssl_print.Text = Convert.ToString(float.Parse(this.PrintProcessQuantity.Text) * float.Parse(this.PlateNumber.Text)); break;
+                            float copies, pages;
+                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
+                                this.txtyssl_print.Text = Convert.ToString(copies * pages);
+                            break;
                     }
                 }
             }
