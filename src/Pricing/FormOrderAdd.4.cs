@@ -68,7 +68,7 @@ namespace Pricing
 			{
 				try
 				{
-					// Any int, float or decimal Parse below that fails throws before anything is
+					// Any int or decimal Parse below that fails throws before anything is
 					// sent, and the catch shows only a generic error. Nothing is written in that
 					// case.
 					str="update [SOLROTIAOrder] set ";
@@ -93,13 +93,13 @@ namespace Pricing
 					str+="税金='"+SqlText(txtshuijin.Text)+"',";
 					str+="税金比例='"+SqlText(txtsjbl.Text)+"',";
 					
-					str+="印前费用="+float.Parse(txtyqfy.Text)+",";
-					str+="制版费用="+float.Parse(txtzbfy.Text)+",";
-					str+="纸张费用="+float.Parse(txtzzfy.Text)+",";
-					str+="印刷费用="+float.Parse(txtysfy.Text)+",";
-					str+="印后费用="+float.Parse(txtyhfy.Text)+",";
-					str+="订单总价="+float.Parse(txtddzj.Text)+",";
-					str+="报价总价="+float.Parse(txtbjzj.Text)+",";
+					str+="印前费用="+decimal.Parse(txtyqfy.Text)+",";
+					str+="制版费用="+decimal.Parse(txtzbfy.Text)+",";
+					str+="纸张费用="+decimal.Parse(txtzzfy.Text)+",";
+					str+="印刷费用="+decimal.Parse(txtysfy.Text)+",";
+					str+="印后费用="+decimal.Parse(txtyhfy.Text)+",";
+					str+="订单总价="+decimal.Parse(txtddzj.Text)+",";
+					str+="报价总价="+decimal.Parse(txtbjzj.Text)+",";
 					// The settlement time is the picked date plus the current time of day, so a
 					// date chosen as 5 March and saved at 14:20:07 is stored as 5 March 14:20:07.
 					str+="实结日期='"+dtsjrq.Value.Date.Add(System.DateTime.Now.TimeOfDay)+"',";
@@ -396,13 +396,13 @@ namespace Pricing
 					str+=SqlText(combpjlx.Text)+"','";
 					str+=SqlText(txtshuijin.Text)+"','";
 					str+=SqlText(txtsjbl.Text)+"',";
-					str+=float.Parse(txtyqfy.Text)+",";
-					str+=float.Parse(txtzbfy.Text)+",";
-					str+=float.Parse(txtzzfy.Text)+",";
-					str+=float.Parse(txtysfy.Text)+",";
-					str+=float.Parse(txtyhfy.Text)+",";
-					str+=float.Parse(txtddzj.Text.Trim())+",";
-					str+=float.Parse(txtbjzj.Text.Trim())+",'";
+					str+=decimal.Parse(txtyqfy.Text)+",";
+					str+=decimal.Parse(txtzbfy.Text)+",";
+					str+=decimal.Parse(txtzzfy.Text)+",";
+					str+=decimal.Parse(txtysfy.Text)+",";
+					str+=decimal.Parse(txtyhfy.Text)+",";
+					str+=decimal.Parse(txtddzj.Text.Trim())+",";
+					str+=decimal.Parse(txtbjzj.Text.Trim())+",'";
 					str+=SqlText(txtshr.Text)+"','";
 					// Unlike the update, the settlement date here is taken from the picker's
 					// displayed text, not from its Value.

@@ -2086,8 +2086,8 @@ namespace SOLROTIA
                             sqlstr = sqlstr + "接单日期='" + this.dtjdrq.Value + "',";
                             sqlstr = sqlstr + "交货日期='" + this.dtjhrq.Value + "',";
                             sqlstr = sqlstr + "交货方式='" + sqlText(this.combjhfs.Text) + "',";
-                            sqlstr = sqlstr + "订单总价=" + float.Parse(this.txtddzj.Text) + ",";
-                            sqlstr = sqlstr + "报价总价=" + float.Parse(this.txtbjzj.Text) + ",";
+                            sqlstr = sqlstr + "订单总价=" + decimal.Parse(this.txtddzj.Text) + ",";
+                            sqlstr = sqlstr + "报价总价=" + decimal.Parse(this.txtbjzj.Text) + ",";
                             sqlstr = sqlstr + "印品数量=" + int.Parse(this.txtypsl.Text) + ",";
                             sqlstr = sqlstr + "付款方式='" + sqlText(this.combfkfs.Text) + "',";
                             sqlstr = sqlstr + "付款周期='" + sqlText(this.combfkzq.Text) + "',";
