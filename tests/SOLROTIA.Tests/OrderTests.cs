@@ -45,6 +45,7 @@ namespace SOLROTIA.Tests
             Db.Fresh();
             Db.LoginAs("zhao", "业务员");
             Customer("甲公司", "VIP001", "8");
+            Customer("乙公司", "VIP002", "8");
             Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价,成本单价) values ('P1','名片',3,1)");
             Db.Exec("insert into SOLROTIAPrice (产品编号,种类,单价,成本单价) values ('P2','名片',4,2)");
 
@@ -56,6 +57,9 @@ namespace SOLROTIA.Tests
                 Ui.Set(f, "txtypmc", "名片印刷");
                 Line(f, 1, "P1", "10", "3", true);
                 Line(f, 2, "P2", "5", "4", false);
+                // another customer with the same discount and back: only the ticked line stays discounted
+                Ui.Set(f, "txthykh", "VIP002");
+                Ui.Set(f, "txthykh", "VIP001");
             }));
             Assert.Equal("甲公司", Ui.Get<TextBox>(f, "txtkhmc").Text);
             Assert.Equal("8", Ui.Get<TextBox>(f, "txtzk").Text);
@@ -192,8 +196,13 @@ namespace SOLROTIA.Tests
             Pick(q, 0);                                  // order 2, not reviewed
             Assert.True(Ui.Get<Button>(q, "cmdmod").Enabled);
 
+            Db.Exec("update SOLROTIAGrant set 打印工单=0 where 用户名='qian'");
+            GrantSOLROTIA.grantuser("qian");
             Ui.Click(q, "cmdmod_Click");
             FormAddgd f = Application.OpenForms.OfType<FormAddgd>().Single();
+            Assert.False(Ui.Get<Button>(f, "cmddy").Enabled);
+            Db.Exec("update SOLROTIAGrant set 打印工单=1 where 用户名='qian'");
+            GrantSOLROTIA.grantuser("qian");
             Assert.Equal("乙公司", Ui.Get<TextBox>(f, "txtkhmc").Text);
             Assert.True(Ui.Get<CheckBox>(f, "checkBox1").Checked);
             Assert.Equal("保存", Ui.Get<Button>(f, "cmdbc").Text);
@@ -236,6 +245,7 @@ namespace SOLROTIA.Tests
             GrantSOLROTIA.grantuser("qian");
             Pick(q, 0);
             Assert.Equal("反审", Ui.Get<Button>(q, "cmdsh").Text);
+            Assert.True(Ui.Get<Button>(q, "cmdsh").Enabled);
             Assert.Equal(new[] { "修改完成！" }, Ui.Click(q, "cmdsh_Click"));
             Assert.Equal(false, Db.Scalar("select 是否审核 from SOLROTIAOrder where 订单号=2"));
 
