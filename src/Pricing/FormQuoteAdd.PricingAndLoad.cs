@@ -265,117 +265,117 @@ namespace Pricing
 		{
 			try
     		{
-	            float a=0;
-	            float c=1;
-	            float d=1;
-	            float e=0;
-	            float f=0;
-	            float g=0;
-	            float h=0;
-	            float i=0;
-	            float j=0;
-	            float k=0;
-	            float m=0;
-	            float mj=0;
-	            float mj1=0;
+	            float zk=0;
+	            float ypsl=1;
+	            float ym=1;
+	            float sjbl=0;
+	            float yqfy=0;
+	            float zbfy=0;
+	            float zzfy=0;
+	            float ysfy=0;
+	            float yhfy=0;
+	            float bjyqfy=0;
+	            float bjzbfy=0;
+	            float bjysfy=0;
+	            float bjyhfy=0;
 
 	            // The discount field is on a 10-point scale, so 8 becomes a 0.8 multiplier and 10
 	            // means no discount.
-	            a=float.Parse(this.Discount.Text)/10.0f;
-	            c=float.Parse(this.PrintProcessQuantity.Text);
-	            d=float.Parse(this.PlateNumber.Text);
+	            zk=float.Parse(this.Discount.Text)/10.0f;
+	            ypsl=float.Parse(this.PrintProcessQuantity.Text);
+	            ym=float.Parse(this.PlateNumber.Text);
 	            // The tax field is a percentage: 6 becomes 0.06 and is later used to gross totals
-	            // up as total/(1-e).
-	            e=float.Parse(this.actualRatio.Text)/100.0f;
+	            // up as total/(1-sjbl).
+	            sjbl=float.Parse(this.actualRatio.Text)/100.0f;
 
 	            foreach(DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_pre"].Rows)
 	            {
-		            float jjys=0;
-		            float delcjqdj=0;
-		            delcjqdj=ProductPrice.PreStartPrice(dr["产品编号"].ToString());
-		            jjys=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
+		            float dg=0;
+		            float zddg=0;
+		            zddg=ProductPrice.PreStartPrice(dr["产品编号"].ToString());
+		            dg=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
 		            // Each line is charged at least its starting price from
 		            // ProductPrice.PreStartPrice: unit 2 × quantity 30 = 60 against a start price
 		            // of 80 adds 80.
-		            if(jjys>=delcjqdj) f+=jjys;
-		            else f+=delcjqdj;
+		            if(dg>=zddg) yqfy+=dg;
+		            else yqfy+=zddg;
 
-		            // The discounted amount only replaces jjys when the row's 打折 flag is true; the
+		            // The discounted amount only replaces dg when the row's 打折 flag is true; the
 		            // minimum-charge test below still applies, so a discount never takes a line
 		            // under its starting price.
-		            if(bool.Parse(dr["打折"].ToString())==true) jjys=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString())*a;
-		            if(jjys>=delcjqdj) k+=jjys;
-		            else k+=delcjqdj;
+		            if(bool.Parse(dr["打折"].ToString())==true) dg=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString())*zk;
+		            if(dg>=zddg) bjyqfy+=dg;
+		            else bjyqfy+=zddg;
 	            }
 	            // The "#.00" format turns 0 into ".00" with no leading digit; float.Parse still
 	            // reads it back when the order total is summed.
-	            this.OtherFee.Text=f.ToString("#.00");
+	            this.OtherFee.Text=yqfy.ToString("#.00");
 	
 	            foreach(DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_plate"].Rows)
 	            {
-		            float jjys=0;
-		            float delcjqdj=0;
-		            delcjqdj=ProductPrice.PreStartPrice(dr["产品编号"].ToString());
-		            jjys=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
-		            if(jjys>=delcjqdj) g+=jjys;
-		            else g+=delcjqdj;
+		            float dg=0;
+		            float zddg=0;
+		            zddg=ProductPrice.PreStartPrice(dr["产品编号"].ToString());
+		            dg=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
+		            if(dg>=zddg) zbfy+=dg;
+		            else zbfy+=zddg;
 
-		            if(bool.Parse(dr["打折"].ToString())==true) jjys=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString())*a;
-		            if(jjys>=delcjqdj) m+=jjys;
-		            else m+=delcjqdj;
+		            if(bool.Parse(dr["打折"].ToString())==true) dg=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString())*zk;
+		            if(dg>=zddg) bjzbfy+=dg;
+		            else bjzbfy+=zddg;
 	            }
-	            this.BindingFee.Text=g.ToString("#.00");
+	            this.BindingFee.Text=zbfy.ToString("#.00");
 
 	            // Paper is charged per print row unless the customer supplies it (自带纸), and its
 	            // minimum comes from the paper number rather than a product number. No discounted
-	            // paper total is kept, so h goes into both the order total and the quote total
+	            // paper total is kept, so zzfy goes into both the order total and the quote total
 	            // unchanged.
 	            foreach(DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_print"].Rows)
 	            {
-		            float jjys=0;
-		            float delcjqdj=0;		//最低价
+		            float dg=0;
+		            float zddg=0;		//最低价
 		            if(bool.Parse(dr["自带纸"].ToString())!=true)
 		            {
-			            delcjqdj=ProductPrice.PreStartPrice(dr["纸张编号"].ToString());
-			            jjys=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
-			            if(jjys>=delcjqdj) h+=jjys;
-			            else h+=delcjqdj;
+			            zddg=ProductPrice.PreStartPrice(dr["纸张编号"].ToString());
+			            dg=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
+			            if(dg>=zddg) zzfy+=dg;
+			            else zzfy+=zddg;
 		            }
 	            }
-	            this.ProductionFee.Text=h.ToString("#.00");
+	            this.ProductionFee.Text=zzfy.ToString("#.00");
 
 	            // A second pass over the same print rows prices press work, keyed by machine
 	            // number, from 印刷单价 × 印刷数量.
 	            foreach(DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_print"].Rows)
 	            {
-		            float jjys=0;
-		            float delcjqdj=0;
-		            delcjqdj=ProductPrice.PreStartPrice(dr["机器编号"].ToString());
-		            jjys=float.Parse(dr["印刷单价"].ToString())*float.Parse(dr["印刷数量"].ToString());
+		            float dg=0;
+		            float zddg=0;
+		            zddg=ProductPrice.PreStartPrice(dr["机器编号"].ToString());
+		            dg=float.Parse(dr["印刷单价"].ToString())*float.Parse(dr["印刷数量"].ToString());
 	
-		            if(jjys>=delcjqdj) i+=jjys;
-		            else i+=delcjqdj;
+		            if(dg>=zddg) ysfy+=dg;
+		            else ysfy+=zddg;
 
-		            if(bool.Parse(dr["印刷打折"].ToString())==true) jjys=float.Parse(dr["印刷单价"].ToString())*float.Parse(dr["印刷数量"].ToString())*a;
-		            if(jjys>=delcjqdj) mj+=jjys;
-		            else mj+=delcjqdj;
+		            if(bool.Parse(dr["印刷打折"].ToString())==true) dg=float.Parse(dr["印刷单价"].ToString())*float.Parse(dr["印刷数量"].ToString())*zk;
+		            if(dg>=zddg) bjysfy+=dg;
+		            else bjysfy+=zddg;
 	            }
-	            this.printingFee.Text=i.ToString("#.00");
+	            this.printingFee.Text=ysfy.ToString("#.00");
 
 	            foreach(DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_after"].Rows)
 	            {
-		            float jjys=0;
-		            float delcjqdj=0;
-		            delcjqdj=ProductPrice.PreStartPrice(dr["产品编号"].ToString());
-		            jjys=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
-		            if(jjys>=delcjqdj) j+=jjys;
-		            else j+=delcjqdj;
+		            float dg=0;
+		            float zddg=0;
+		            zddg=ProductPrice.PreStartPrice(dr["产品编号"].ToString());
+		            dg=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString());
+		            if(dg>=zddg) yhfy+=dg;
+		            else yhfy+=zddg;
 
-		            if(bool.Parse(dr["打折"].ToString())==true) jjys=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString())*a;
-		            if(jjys>=delcjqdj) mj1+=jjys;
-		            else mj1+=delcjqdj;
+		            if(bool.Parse(dr["打折"].ToString())==true) dg=float.Parse(dr["单价"].ToString())*float.Parse(dr["数量"].ToString())*zk;
+		            if(dg>=zddg) bjyhfy+=dg;
+		            else bjyhfy+=zddg;
 	            }
-	            this.FinishingFee.Text=j.ToString("#.00");
+	            this.FinishingFee.Text=yhfy.ToString("#.00");
 
      	   
 
@@ -385,23 +385,23 @@ namespace Pricing
 			            +float.Parse(this.printingFee.Text)+float.Parse(this.FinishingFee.Text));
 
 	
-	            // The quote total uses the discounted sums k, m, mj and mj1, plus the paper total
-	            // h, which is never discounted.
-	            this.QuoteTotal.Text=Convert.ToString(k+m+h+mj+mj1);
+	            // The quote total uses the discounted sums bjyqfy, bjzbfy, bjysfy and bjyhfy, plus
+	            // the paper total zzfy, which is never discounted.
+	            this.QuoteTotal.Text=Convert.ToString(bjyqfy+bjzbfy+zzfy+bjysfy+bjyhfy);
 	            // Tax is taken on the discounted quote total before it is grossed up. With a total
-	            // of 1000 and e = 0.06, tax is 60 and the grossed total is 1000/0.94 ≈ 1063.83.
-	            this.txtshuijin.Text=Convert.ToString(float.Parse(this.QuoteTotal.Text)*e);
+	            // of 1000 and sjbl = 0.06, tax is 60 and the grossed total is 1000/0.94 ≈ 1063.83.
+	            this.txtshuijin.Text=Convert.ToString(float.Parse(this.QuoteTotal.Text)*sjbl);
 
 	
-	            // Dividing by (1-e) makes tax a share of the final price. A 100% rate gives a
+	            // Dividing by (1-sjbl) makes tax a share of the final price. A 100% rate gives a
 	            // division by zero, which for float yields Infinity rather than an exception.
-	            this.OrderTotal.Text=Convert.ToString(float.Parse(this.OrderTotal.Text)/(1-e));
-	            this.QuoteTotal.Text=Convert.ToString(float.Parse(this.QuoteTotal.Text)/(1-e));
+	            this.OrderTotal.Text=Convert.ToString(float.Parse(this.OrderTotal.Text)/(1-sjbl));
+	            this.QuoteTotal.Text=Convert.ToString(float.Parse(this.QuoteTotal.Text)/(1-sjbl));
 
 
 	            // The unit price divides the grossed-up quote total by the print quantity. A zero
 	            // quantity gives Infinity or NaN instead of throwing.
-	            this.QuoteUnitPrice.Text=Convert.ToString(float.Parse(this.QuoteTotal.Text)/c);
+	            this.QuoteUnitPrice.Text=Convert.ToString(float.Parse(this.QuoteTotal.Text)/ypsl);
 	            this.txtshuijin.Text=float.Parse(this.txtshuijin.Text).ToString("#.00");
 	            this.OrderTotal.Text=float.Parse(this.OrderTotal.Text).ToString("#.00");
 	            this.QuoteTotal.Text=float.Parse(this.QuoteTotal.Text).ToString("#.00");
