@@ -677,7 +677,7 @@ namespace Pricing
 		{
 			
 			string selsqlstr1 = "select top 1000 * from SOLROTIAQuote where ";
-			if(connection.DataType==0)
+			if(connection.DataType==DataType.Access)
 			{
 		
 				// DataType 0 uses the Access form datediff('d',...). Otherwise the SQL Server form
@@ -746,7 +746,7 @@ namespace Pricing
 			if(combsfsc.Text=="是")
 			{
 				selsqlstr1=selsqlstr1+" and ";
-				if(connection.DataType==0)
+				if(connection.DataType==DataType.Access)
 				{
 					// Access takes true/false for the approval flag. The other database type takes
 					// 1/0.
@@ -760,7 +760,7 @@ namespace Pricing
 			else if(combsfsc.Text=="否")
 			{
 				selsqlstr1=selsqlstr1+" and ";
-				if(connection.DataType==0)
+				if(connection.DataType==DataType.Access)
 				{
 					selsqlstr1=selsqlstr1+"是否审核 =false";
 				}
@@ -929,7 +929,7 @@ namespace Pricing
 				string sql_update="update [SOLROTIAQuote] set ";
 				// The flag literal depends on the database type, as in the search. The button text
 				// decides the direction: 审核 approves and anything else unapproves.
-				if(connection.DataType==0)
+				if(connection.DataType==DataType.Access)
 				{
 					if(cmdsh.Text=="审核")
 						sql_update=sql_update+"是否审核=true,";

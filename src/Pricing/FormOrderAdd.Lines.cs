@@ -38,7 +38,7 @@ namespace Pricing
                 // DataType 0 takes the boolean literals true/false for the 是否审核 column. Every
                 // other data type takes 1/0. Both branches must set the same buttons so the window
                 // behaves the same on either database.
-                if (connection.DataType == 0)
+                if (connection.DataType == DataType.Access)
                 {
                     // The button caption decides which way the switch goes: "审核" approves and "反审"
                     // withdraws approval. The caption is flipped only after the update succeeds,

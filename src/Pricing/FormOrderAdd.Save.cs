@@ -138,7 +138,7 @@ namespace Pricing
 						// DataType 0 writes boolean columns as true/false literals, and the other
 						// branch writes them as 1/0. The two branches are otherwise identical, so
 						// a change to one must be made in the other too.
-						if(connection.DataType==0)
+						if(connection.DataType==DataType.Access)
 						{
 							// Each in-memory table maps to one detail table: pre to Detail1, plate
 							// to Detail2, print to Detail3 and after to Detail5. An empty table
@@ -375,7 +375,7 @@ namespace Pricing
 					str+=SqlText(txtkhmc.Text)+"',";
 					// A new order always starts as not reviewed, written as false or 0 to suit the
 					// database type.
-					if(connection.DataType==0)
+					if(connection.DataType==DataType.Access)
 					{
 						str+="false,";
 					}
@@ -426,7 +426,7 @@ namespace Pricing
 						// DataType 0 uses the #...# date literal form, and the other branch uses a
 						// quoted string. If several orders match, the highest order number is taken.
 						// If none match, Rows[0] throws and the catch reports it.
-						if(connection.DataType==0)
+						if(connection.DataType==DataType.Access)
 						{
 							str="select 订单号 from [SOLROTIAOrder] where 业务员='"+SqlText(SalesmanComboBox.Text.Trim())+"' and 接单日期=#"+OrderDatePicker.Value+"# order by 订单号 desc";
 						}
@@ -463,7 +463,7 @@ namespace Pricing
 						string m3=""; 		
 						string m4="";
 						
-						if(connection.DataType==0)
+						if(connection.DataType==DataType.Access)
 						{
 							foreach(DataRow dr in dataset1.Tables["SOLROTIAOrderDetail_pre"].Rows)
 							{

@@ -24,7 +24,7 @@ namespace Pricing
                 string sql = "update [SOLROTIAQuote] set ";
                 // DataType 0 takes true/false literals for the approval flag, and any other value
                 // takes 1/0. The two branches must stay in step apart from that literal.
-                if (connection.DataType == 0)
+                if (connection.DataType == DataType.Access)
                 {
                     // The button caption is the approval state. "审核" means the quote is not yet
                     // approved, so this click approves it. The caption is flipped only after the

@@ -138,7 +138,7 @@ namespace Pricing
                         string sqll5 = "";
                         // DataType 0 writes booleans as true/false. Any other DataType writes 1/0.
                         // The same switch appears in every insert below.
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             // Each row is inserted on its own. A failed row shows its SQL and the
                             // loop moves on, so earlier rows stay in the table.
@@ -166,7 +166,7 @@ namespace Pricing
                             }
                         }
                         //插入制版报价细节
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_plate"].Rows)
                             {
@@ -189,7 +189,7 @@ namespace Pricing
                             }
                         }
                         //插入印刷报价细节
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_print"].Rows)
                             {
@@ -224,7 +224,7 @@ namespace Pricing
                             }
                         }
                         //插入印后报价细节
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_after"].Rows)
                             {
@@ -287,7 +287,7 @@ namespace Pricing
                     sql = sql + SqlText(CustomerName.Text) + "',";
                     // A new quote always starts as not reviewed (是否审核). DataType decides whether
                     // this is written as false or 0.
-                    if (connection.DataType == 0)
+                    if (connection.DataType == DataType.Access)
                     {
                         sql = sql + "false,";
                     }
@@ -335,7 +335,7 @@ namespace Pricing
                         connection.aqsj("新开报价单", "添加", sql);
                         // The new 订单号 is read back by matching salesperson and order date.
                         // DataType 0 wraps the date in #...#, other types wrap it in quotes.
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             sql = "select top 1 订单号 from [SOLROTIAQuote] where 业务员='" + SqlText(salesperson.Text.Trim()) + "' and 接单日期=#" + orderDate.Value + "# order by 订单号 desc";
                         }
@@ -372,7 +372,7 @@ namespace Pricing
                         string sqll5 = "";
                         // The same per-row insert and DataType rules as the update path apply
                         // here.
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_pre"].Rows)
                             {
@@ -395,7 +395,7 @@ namespace Pricing
                             }
                         }
                         //插入制版报价细节
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_plate"].Rows)
                             {
@@ -418,7 +418,7 @@ namespace Pricing
                             }
                         }
                         //插入印刷报价细节
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_print"].Rows)
                             {
@@ -451,7 +451,7 @@ namespace Pricing
                             }
                         }
                         //插入印后报价细节
-                        if (connection.DataType == 0)
+                        if (connection.DataType == DataType.Access)
                         {
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_after"].Rows)
                             {

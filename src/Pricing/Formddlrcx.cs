@@ -263,7 +263,7 @@ namespace Pricing
 		{
 			string selsqlstr=" ";
 
-			if (connection.DataType==0)
+			if (connection.DataType==DataType.Access)
 			{
 				// The 0.1 literals create the five profit columns as numeric placeholders.
 				// loaddatagrid overwrites them with the summed stage profits.
@@ -277,7 +277,7 @@ namespace Pricing
 			}
 
 			
-			if (connection.DataType==0)
+			if (connection.DataType==DataType.Access)
 				selsqlstr=selsqlstr+" datediff('d',实结日期,'"+dtjdrq1.Value	+"')<=0 and datediff('d',实结日期,'"+dtjdrq2.Value	+"')>=0 ";
 			else 
 				selsqlstr=selsqlstr+" datediff(day,实结日期,'"+dtjdrq1.Value	+"')<=0 and datediff(day,实结日期,'"+dtjdrq2.Value	+"')>=0 ";

@@ -15,7 +15,7 @@ namespace SOLROTIA
 
         public  DBConnect CreatConnect()
         {
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 return new DBAccess(connection.accessconnectionstring);
             }

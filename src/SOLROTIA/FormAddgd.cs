@@ -2105,7 +2105,7 @@ namespace SOLROTIA
 
                             string sqlstr1 = "delete from [SOLROTIAOrderDetail] where 订单号=" + this.curgdid;
                             string sqlstr2, sqlstr3, sqlstr4, sqlstr5, sqlstr6, sqlstr7;
-                            if (SOLROTIA.connection.DataType == 0)
+                            if (SOLROTIA.connection.DataType == DataType.Access)
                             {
                                 sqlstr2 = "insert into [SOLROTIAOrderDetail](订单号,产品编号,种类,材料,颜色,单双面,尺寸,数量,单价,打折) values(" + this.curgdid + ",'" + sqlText(this.txtbh1.Text) + "','" + sqlText(this.combzl1.Text) + "','" + sqlText(this.combcl1.Text) + "','" + sqlText(this.combys1.Text) + "','" + sqlText(this.combdsm1.Text) + "','" + sqlText(this.combcc1.Text) + "'," + sqlNumber(this.txtsl1.Text) + "," + sqlNumber(this.txtdj1.Text) + "," + this.checkBox1.Checked.CompareTo(false) + ")";
                                 sqlstr3 = "insert into [SOLROTIAOrderDetail](订单号,产品编号,种类,材料,颜色,单双面,尺寸,数量,单价,打折) values(" + this.curgdid + ",'" + sqlText(this.txtbh2.Text) + "','" + sqlText(this.combzl2.Text) + "','" + sqlText(this.combcl2.Text) + "','" + sqlText(this.combys2.Text) + "','" + sqlText(this.combdsm2.Text) + "','" + sqlText(this.combcc2.Text) + "'," + sqlNumber(this.txtsl2.Text) + "," + sqlNumber(this.txtdj2.Text) + "," + this.checkBox2.Checked.CompareTo(false) + ")";
@@ -2161,7 +2161,7 @@ namespace SOLROTIA
                             sqlstr = sqlstr + sqlText(this.combjhfs.Text) + "',";
                             sqlstr = sqlstr + sqlNumber(this.txtddzj.Text) + ",";
                             sqlstr = sqlstr + sqlNumber(this.txtbjzj.Text) + ",";
-                            if (SOLROTIA.connection.DataType == 0)
+                            if (SOLROTIA.connection.DataType == DataType.Access)
                             {
                                 sqlstr = sqlstr + "false,'";
                             }
@@ -2185,12 +2185,12 @@ namespace SOLROTIA
                             sqlstr = sqlstr + sqlText(this.txtbz.Text) + "');";
 
                             if (dbc.InsertBySql(sqlstr) != "ok") throw new Exception("无法完成，请检查所填数据格式是否正确，网络状况是否良好！");
-                            string maxsql = "select max(订单号)  from SOLROTIAOrder where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期=" + (SOLROTIA.connection.DataType == 0 ? "#" + this.dtjdrq.Value + "#" : "'" + this.dtjdrq.Value + "'");
+                            string maxsql = "select max(订单号)  from SOLROTIAOrder where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期=" + (SOLROTIA.connection.DataType == DataType.Access ? "#" + this.dtjdrq.Value + "#" : "'" + this.dtjdrq.Value + "'");
                             dbc.FillDataset(maxsql, "maxorder", dataset2);
                             this.curgdid = dataset2.Tables["maxorder"].Rows[0][0].ToString();
                             string sqlstr1 = "delete from [SOLROTIAOrderDetail] where 订单号=" + this.curgdid;
                             string sqlstr2, sqlstr3, sqlstr4, sqlstr5, sqlstr6, sqlstr7;
-                            if (SOLROTIA.connection.DataType == 0)
+                            if (SOLROTIA.connection.DataType == DataType.Access)
                             {
                                 sqlstr2 = "insert into [SOLROTIAOrderDetail](订单号,产品编号,种类,材料,颜色,单双面,尺寸,数量,单价,打折) values(" + this.curgdid + ",'" + sqlText(this.txtbh1.Text) + "','" + sqlText(this.combzl1.Text) + "','" + sqlText(this.combcl1.Text) + "','" + sqlText(this.combys1.Text) + "','" + sqlText(this.combdsm1.Text) + "','" + sqlText(this.combcc1.Text) + "'," + sqlNumber(this.txtsl1.Text) + "," + sqlNumber(this.txtdj1.Text) + "," + this.checkBox1.Checked.CompareTo(false) + ")";
                                 sqlstr3 = "insert into [SOLROTIAOrderDetail](订单号,产品编号,种类,材料,颜色,单双面,尺寸,数量,单价,打折) values(" + this.curgdid + ",'" + sqlText(this.txtbh2.Text) + "','" + sqlText(this.combzl2.Text) + "','" + sqlText(this.combcl2.Text) + "','" + sqlText(this.combys2.Text) + "','" + sqlText(this.combdsm2.Text) + "','" + sqlText(this.combcc2.Text) + "'," + sqlNumber(this.txtsl2.Text) + "," + sqlNumber(this.txtdj2.Text) + "," + this.checkBox2.Checked.CompareTo(false) + ")";
@@ -2218,7 +2218,7 @@ namespace SOLROTIA
                             if (dbc.InsertBySql(sqlstr7) == "ok")
                             {
                                 SOLROTIA.connection.aqsj("新开工单", "添加", sqlstr);
-                                if (SOLROTIA.connection.DataType == 0)
+                                if (SOLROTIA.connection.DataType == DataType.Access)
                                 {
                                     sqlstr = "select 订单号 from [SOLROTIAOrder] where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期=#" + this.dtjdrq.Value + "# order by 订单号 desc";
                                 }
@@ -2329,7 +2329,7 @@ namespace SOLROTIA
 			try
 			{
 				string sqlstr="update [SOLROTIAOrder] set ";
-                    if (SOLROTIA.connection.DataType == 0)
+                    if (SOLROTIA.connection.DataType == DataType.Access)
                     {
                         if (this.cmdsh.Text == "审核") sqlstr = sqlstr + "是否审核=true,";
                         else sqlstr = sqlstr + "是否审核=false,";

@@ -66,7 +66,7 @@ namespace SOLROTIA
             string selsqlstr = "select SOLROTIAOrderDetail.* from SOLROTIAOrderDetail left join SOLROTIAOrder on SOLROTIAOrderDetail.订单号=SOLROTIAOrder.订单号 where 产品编号<>'' and ";
             // DataType 0 takes Access (Jet) syntax: True, datediff('d',...), CSng. Any other value
             // takes SQL Server syntax.
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 selsqlstr = selsqlstr + " 是否审核 = True  and ";
             }
@@ -75,7 +75,7 @@ namespace SOLROTIA
                 selsqlstr = selsqlstr + " 是否审核 = 1  and ";
             }
 
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 // Both bounds are inclusive and count whole days, so the time of day on either
                 // picker is ignored. The dates go in as DateTime text in the current culture,
@@ -152,7 +152,7 @@ namespace SOLROTIA
         private void cmddyhz1_Click(object sender, EventArgs e)
         {
             string selsqlstr="";
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 // 数量 is converted before summing. CSng gives single precision here, while float
                 // gives double precision on SQL Server.
@@ -165,7 +165,7 @@ namespace SOLROTIA
                 selsqlstr = selsqlstr + " 是否审核 = 1  and ";
             }
 
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 selsqlstr = selsqlstr + " datediff('d',接单日期,'" + dtjdrq1.Value + "')<=0 and datediff('d',接单日期,'" + dtjdrq2.Value + "')>=0 ";
             }
@@ -186,7 +186,7 @@ namespace SOLROTIA
 
 		    }
             // The largest sales amount comes first.
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 selsqlstr = selsqlstr + " group by SOLROTIAOrderDetail.产品编号,种类,材料,颜色,单双面,尺寸 order by Sum(CSng(数量)*单价) desc ";
             }

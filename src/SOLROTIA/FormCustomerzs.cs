@@ -62,7 +62,7 @@ namespace SOLROTIA
         private void cmdfind_Click(object sender, EventArgs e)
         {
             string selsqlstr = "";
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 selsqlstr = "select format(登记日期,'YYYY-MM') as 登记日期 ,count(公司名称) as 数量 from SOLROTIACustomer where ";
                 selsqlstr = selsqlstr + " datediff('d',登记日期,'" + dtjdrq1.Value + "')<=0 and datediff('d',登记日期,'" + dtjdrq2.Value + "')>=0 ";

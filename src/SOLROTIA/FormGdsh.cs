@@ -412,7 +412,7 @@ namespace SOLROTIA
             // The two branches differ only in the datediff syntax each database accepts. Both
             // compare whole days, so both ends are inclusive. For example, with 3-01 to 3-31, an
             // order delivered 3-31 at 15:00 still matches.
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
                 findstr += " datediff('d',交货日期,'" + dtjdrq1.Value + "')<=0 and datediff('d',交货日期,'" + dtjdrq2.Value + "')>=0 ";
             else
                 findstr += " datediff(day,交货日期,'" + dtjdrq1.Value + "')<=0 and datediff(day,交货日期,'" + dtjdrq2.Value + "')>=0 ";

@@ -595,7 +595,7 @@ namespace SOLROTIA
 
 			// DataType 0 uses the quoted 'd' interval form of datediff. Every other value uses the
 			// bare day keyword.
-			if(connection.DataType==0)
+			if(connection.DataType==DataType.Access)
 			cselsq_str=cselsq_str+" datediff('d',发生日期,'"+dtfsrq1.Value+"')<=0 and datediff('d',发生日期,'"+dtfsrq2.Value+"')>=0 ";
 				
 

@@ -634,7 +634,7 @@ namespace SOLROTIA
 		private void cmdfind_Click(object sender, System.EventArgs e)
 		{
 			string selsqlstr_temp="select * from SOLROTIAPiecework where ";
-			if (connection.DataType==0 )
+			if (connection.DataType==DataType.Access )
 			{
 				// Branch on connection.DataType: 0 uses the quoted 'd' interval argument, any
 				// other value uses the bare day keyword. Both keep rows whose 记录日期 falls on a day

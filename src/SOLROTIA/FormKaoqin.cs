@@ -590,7 +590,7 @@ namespace SOLROTIA
 		private void cmdfind_Click(object sender, System.EventArgs e)
 		{
 			string str = "select  * from SOLROTIAWorkTime where " ;
-			if(connection.DataType == 0)
+			if(connection.DataType == DataType.Access)
 			{
 				// Both bounds are inclusive by day. With a range of 1 to 31 March, a record dated
 				// 1 March gives datediff 0 against the start and passes, and a record dated 31

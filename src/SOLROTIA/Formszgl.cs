@@ -481,7 +481,7 @@ namespace  SOLROTIA
         private void cmdfind_Click(object sender, System.EventArgs e)
         {
             string strsql = "select * from [SOLROTIAExpense] where ";
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
                 strsql = strsql + " datediff('d',发生日期,'" + dtfsrq1.Value + "')<=0 and datediff('d',发生日期,'" + dtfsrq2.Value + "')>=0 ";
             else
                 strsql = strsql + " datediff(day,发生日期,'" + dtfsrq1.Value + "')<=0 and datediff(day,发生日期,'" + dtfsrq2.Value + "')>=0 ";

@@ -80,7 +80,7 @@ namespace SOLROTIA
 
             //  数据库类型
 
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 // Both datediff tests keep the range inclusive at day level, so orders dated on
                 // either picked day count.

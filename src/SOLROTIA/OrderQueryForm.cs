@@ -705,7 +705,7 @@ namespace SOLROTIA
 		private void search_Click(object sender, System.EventArgs e)
 		{
 			string selsqlstr="select top 1000 * from SOLROTIAOrder where ";
-			if(connection.DataType==0)
+			if(connection.DataType==DataType.Access)
 				selsqlstr=selsqlstr+" datediff('d',接单日期,'"+this.dtjdrq1.Value+"')<=0 and datediff('d',接单日期,'"+this.dtjdrq2.Value+"')>=0 ";
 			else
 				selsqlstr=selsqlstr+" datediff(day,接单日期,'"+this.dtjdrq1.Value+"')<=0 and datediff(day,接单日期,'"+this.dtjdrq2.Value+"')>=0 ";
@@ -757,7 +757,7 @@ namespace SOLROTIA
 				selsqlstr=selsqlstr+" and ";
 				// Access compares Yes/No fields with true/false; SQL Server bit columns use 1/0.
 				// Any text other than 是 or 否 leaves approval unfiltered.
-				if(connection.DataType==0)
+				if(connection.DataType==DataType.Access)
 					selsqlstr=selsqlstr+"是否审核 =true";
 				else
 					selsqlstr=selsqlstr+"是否审核 =1";
@@ -765,7 +765,7 @@ namespace SOLROTIA
 			else if(combsfsc.Text=="否")
 			{
 					selsqlstr=selsqlstr+" and ";
-					if(connection.DataType==0)
+					if(connection.DataType==DataType.Access)
 					selsqlstr=selsqlstr+"是否审核 =false";
 					else
 						selsqlstr=selsqlstr+"是否审核 =0";
@@ -936,7 +936,7 @@ namespace SOLROTIA
 				// else revokes. The text flips only after the update returns "ok", and the flip
 				// must come before the 反审 permission check below.
 				string sql="update [SOLROTIAOrder] set ";			
-				if(connection.DataType==0)
+				if(connection.DataType==DataType.Access)
 				{
 					if(this.cmdsh.Text=="审核")
 						sql=sql+"是否审核=true,";

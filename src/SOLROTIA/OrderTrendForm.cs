@@ -241,7 +241,7 @@ namespace SOLROTIA
             string sqlstr = "";
             // DataType 0 uses the format/datediff('d') dialect. Any other value uses the
             // convert/datediff(day) dialect, so each pair of branches must be changed together.
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             { sqlstr = "select format(接单日期,'YYYY-MM') as 接单日期 ,count(订单号) as 订单数,sum(报价总价) as 报价总价 from SOLROTIAOrder where ";
             }
             else
@@ -252,7 +252,7 @@ namespace SOLROTIA
                 sqlstr = "select convert(char(7),接单日期,120) as 接单日期 ,count(订单号) as 订单数,sum(报价总价) as 报价总价 from SOLROTIAOrder where ";
             }
 
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 // Both bounds are compared in whole days, so orders on the start and end dates are
                 // included whatever their time of day.
@@ -274,7 +274,7 @@ namespace SOLROTIA
                 sqlstr = sqlstr + " and ";
                 sqlstr = sqlstr + "业务员 ='" + this.combjdr.Text.Trim().Replace("'", "''") + "'";
             }
-            if (connection.DataType == 0)
+            if (connection.DataType == DataType.Access)
             {
                 // The group by expression repeats the select expression exactly so that each
                 // output row is one month.
