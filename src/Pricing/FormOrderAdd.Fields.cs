@@ -169,9 +169,7 @@ namespace Pricing
                         case "与印品数量*页数成正比":
                             // For the product rule, copies and pages are both parsed as float
                             // here. For example, 500 copies of 16 pages gives 8000.
-                            float copies, pages;
-                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
-                                txtsl_pre.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(txtsl_pre, txtypsl.Text, txtym.Text);
                             break;
                         default:
                             break;
@@ -204,9 +202,7 @@ namespace Pricing
                             txtsl_plate.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
-                                txtsl_plate.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(txtsl_plate, txtypsl.Text, txtym.Text);
                             break;
                         default:
                             break;
@@ -239,9 +235,7 @@ namespace Pricing
                             txtsl_after.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
-                                txtsl_after.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(txtsl_after, txtypsl.Text, txtym.Text);
                             break;
                         default:
                             break;
@@ -276,9 +270,7 @@ namespace Pricing
                             txtsl_print.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
-                                txtsl_print.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(txtsl_print, txtypsl.Text, txtym.Text);
                             break;
                         default:
                             break;
@@ -312,9 +304,7 @@ namespace Pricing
                             txtyssl_print.Text = txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(txtypsl.Text, out copies) && float.TryParse(txtym.Text, out pages))
-                                txtyssl_print.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(txtyssl_print, txtypsl.Text, txtym.Text);
                             break;
                         default:
                             break;

@@ -196,9 +196,7 @@ namespace Pricing
                             this.PrePressQuantity.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
                             // Example: a print count of 500 and 8 pages gives a quantity of 4000.
-                            float copies, pages;
-                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
-                                this.PrePressQuantity.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(this.PrePressQuantity, this.PrintProcessQuantity.Text, this.PlateNumber.Text);
                             break;
                     }
                 }
@@ -227,9 +225,7 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtsl_plate.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
-                                this.txtsl_plate.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(this.txtsl_plate, this.PrintProcessQuantity.Text, this.PlateNumber.Text);
                             break;
                     }
                 }
@@ -258,9 +254,7 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtsl_after.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
-                                this.txtsl_after.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(this.txtsl_after, this.PrintProcessQuantity.Text, this.PlateNumber.Text);
                             break;
                     }
                 }
@@ -291,9 +285,7 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtsl_print.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
-                                this.txtsl_print.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(this.txtsl_print, this.PrintProcessQuantity.Text, this.PlateNumber.Text);
                             break;
                     }
                 }
@@ -322,9 +314,7 @@ namespace Pricing
                         case "与页数成正比":
                             this.txtyssl_print.Text = this.PlateNumber.Text; break;
                         case "与印品数量*页数成正比":
-                            float copies, pages;
-                            if (float.TryParse(this.PrintProcessQuantity.Text, out copies) && float.TryParse(this.PlateNumber.Text, out pages))
-                                this.txtyssl_print.Text = Convert.ToString(copies * pages);
+                            ProductPrice.SetCopiesTimesPages(this.txtyssl_print, this.PrintProcessQuantity.Text, this.PlateNumber.Text);
                             break;
                     }
                 }

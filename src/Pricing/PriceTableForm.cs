@@ -795,9 +795,7 @@ namespace Pricing
 						// Quantity is copies times pages, e.g. 500 * 32 gives "16000"; an empty or
 						// non-numeric box leaves the quantity unfilled.
 						case "与印品数量*页数成正比":
-							float ypsl,ym;
-							if(float.TryParse(((FormOrderAdd)(this.Owner)).txtypsl.Text,out ypsl)&&float.TryParse(((FormOrderAdd)(this.Owner)).txtym.Text,out ym))
-								((FormOrderAdd)(this.Owner)).txtsl_after.Text=System.Convert.ToString(ypsl*ym);
+							ProductPrice.SetCopiesTimesPages(((FormOrderAdd)(this.Owner)).txtsl_after, ((FormOrderAdd)(this.Owner)).txtypsl.Text, ((FormOrderAdd)(this.Owner)).txtym.Text);
 							break;
 						default:
 							break;
@@ -821,9 +819,7 @@ namespace Pricing
 							((FormQuoteAdd)(this.Owner)).txtsl_after.Text=((FormQuoteAdd)(this.Owner)).PlateNumber.Text;
 							break;
 						case "与印品数量*页数成正比":
-							float qsl,qym;
-							if(float.TryParse(((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text,out qsl)&&float.TryParse(((FormQuoteAdd)(this.Owner)).PlateNumber.Text,out qym))
-								((FormQuoteAdd)(this.Owner)).txtsl_after.Text=System.Convert.ToString(qsl*qym);
+							ProductPrice.SetCopiesTimesPages(((FormQuoteAdd)(this.Owner)).txtsl_after, ((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text, ((FormQuoteAdd)(this.Owner)).PlateNumber.Text);
 							break;
 						default:
 							break;

@@ -341,7 +341,7 @@ namespace Pricing
 						case "与页数成正比":((FormOrderAdd)Owner).txtsl_pre.Text=((FormOrderAdd)Owner).txtym.Text;break;
 						// Quantity is print run times page count, for example 1000 copies × 16
 						// pages = 16000.
-						case "与印品数量*页数成正比":{float ypsl,ym;if(float.TryParse(((FormOrderAdd)Owner).txtypsl.Text,out ypsl)&&float.TryParse(((FormOrderAdd)Owner).txtym.Text,out ym))((FormOrderAdd)Owner).txtsl_pre.Text=System.Convert.ToString(ypsl*ym);}break;
+						case "与印品数量*页数成正比":ProductPrice.SetCopiesTimesPages(((FormOrderAdd)Owner).txtsl_pre, ((FormOrderAdd)Owner).txtypsl.Text, ((FormOrderAdd)Owner).txtym.Text);break;
 					}
 					
 					// Closes only after the values are copied, so the owner form gets the
@@ -361,7 +361,7 @@ namespace Pricing
 					{
 						case "与印品数量成正比":((FormQuoteAdd)Owner).PrePressQuantity.Text=((FormQuoteAdd)Owner).PrintProcessQuantity.Text;break;
 						case "与页数成正比":((FormQuoteAdd)Owner).PrePressQuantity.Text=((FormQuoteAdd)Owner).PlateNumber.Text;break;
-						case "与印品数量*页数成正比":{float sl,pn;if(float.TryParse(((FormQuoteAdd)Owner).PrintProcessQuantity.Text,out sl)&&float.TryParse(((FormQuoteAdd)Owner).PlateNumber.Text,out pn))((FormQuoteAdd)Owner).PrePressQuantity.Text=System.Convert.ToString(sl*pn);}break;
+						case "与印品数量*页数成正比":ProductPrice.SetCopiesTimesPages(((FormQuoteAdd)Owner).PrePressQuantity, ((FormQuoteAdd)Owner).PrintProcessQuantity.Text, ((FormQuoteAdd)Owner).PlateNumber.Text);break;
 					}
 					Close();
 				}

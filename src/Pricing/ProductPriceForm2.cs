@@ -287,10 +287,7 @@ namespace Pricing
 						// If either owner field is blank or not a number, the quantity is left
 						// untouched.
 						case "与印品数量*页数成正比":
-							float ypslOrder, ymOrder;
-							if(float.TryParse(((FormOrderAdd)(this.Owner)).txtypsl.Text, out ypslOrder) &&
-								float.TryParse(((FormOrderAdd)(this.Owner)).txtym.Text, out ymOrder))
-								((FormOrderAdd)(this.Owner)).txtsl_plate.Text = Convert.ToString(ypslOrder * ymOrder);
+							ProductPrice.SetCopiesTimesPages(((FormOrderAdd)(this.Owner)).txtsl_plate, ((FormOrderAdd)(this.Owner)).txtypsl.Text, ((FormOrderAdd)(this.Owner)).txtym.Text);
 						
 							break;
 					
@@ -319,10 +316,7 @@ namespace Pricing
 							((FormQuoteAdd)(this.Owner)).txtsl_plate.Text = ((FormQuoteAdd)(this.Owner)).PlateNumber.Text;
 							break;
 						case "与印品数量*页数成正比":
-							float ypslQuote, ymQuote;
-							if(float.TryParse(((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text, out ypslQuote) &&
-								float.TryParse(((FormQuoteAdd)(this.Owner)).PlateNumber.Text, out ymQuote))
-								((FormQuoteAdd)(this.Owner)).txtsl_plate.Text = Convert.ToString(ypslQuote * ymQuote);
+							ProductPrice.SetCopiesTimesPages(((FormQuoteAdd)(this.Owner)).txtsl_plate, ((FormQuoteAdd)(this.Owner)).PrintProcessQuantity.Text, ((FormQuoteAdd)(this.Owner)).PlateNumber.Text);
 						
 							break;
 					

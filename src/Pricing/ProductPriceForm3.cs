@@ -346,9 +346,7 @@ namespace Pricing
 							((FormOrderAdd)this.Owner).txtsl_print.Text = ((FormOrderAdd)this.Owner).txtym.Text;
 							break;
 						case "与印品数量*页数成正比":
-							float ypsl,ym;
-							if(float.TryParse(((FormOrderAdd) this.Owner).txtypsl.Text,out ypsl) && float.TryParse(((FormOrderAdd) this.Owner).txtym.Text,out ym))
-								((FormOrderAdd)this.Owner).txtsl_print.Text = System.Convert.ToString(ypsl * ym);
+							ProductPrice.SetCopiesTimesPages(((FormOrderAdd)this.Owner).txtsl_print, ((FormOrderAdd) this.Owner).txtypsl.Text, ((FormOrderAdd) this.Owner).txtym.Text);
 							break;
 						default:
 							break;
@@ -375,9 +373,7 @@ namespace Pricing
 							((FormQuoteAdd)this.Owner).txtsl_print.Text = ((FormQuoteAdd)this.Owner).PlateNumber.Text;
 							break;
 						case "与印品数量*页数成正比":
-							float sl,bs;
-							if(float.TryParse(((FormQuoteAdd) this.Owner).PrintProcessQuantity.Text,out sl) && float.TryParse(((FormQuoteAdd) this.Owner).PlateNumber.Text,out bs))
-								((FormQuoteAdd)this.Owner).txtsl_print.Text = System.Convert.ToString(sl * bs);
+							ProductPrice.SetCopiesTimesPages(((FormQuoteAdd)this.Owner).txtsl_print, ((FormQuoteAdd) this.Owner).PrintProcessQuantity.Text, ((FormQuoteAdd) this.Owner).PlateNumber.Text);
 							break;
 						default:
 							break;

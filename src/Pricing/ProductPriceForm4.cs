@@ -268,9 +268,7 @@ namespace Pricing
                             ((FormOrderAdd)Owner).txtyssl_print.Text = ((FormOrderAdd)Owner).txtym.Text;
                             break;
                         case "与印品数量*页数成正比":
-                            float orderQty, orderPages;
-                            if (float.TryParse(((FormOrderAdd)Owner).txtypsl.Text, out orderQty) && float.TryParse(((FormOrderAdd)Owner).txtym.Text, out orderPages))
-                                ((FormOrderAdd)Owner).txtyssl_print.Text = Convert.ToString(orderQty * orderPages);
+                            ProductPrice.SetCopiesTimesPages(((FormOrderAdd)Owner).txtyssl_print, ((FormOrderAdd)Owner).txtypsl.Text, ((FormOrderAdd)Owner).txtym.Text);
                             break;
                     }
                 }
@@ -297,9 +295,7 @@ namespace Pricing
                         ((FormQuoteAdd)Owner).txtyssl_print.Text = ((FormQuoteAdd)Owner).PlateNumber.Text;
                         break;
                     case "与印品数量*页数成正比":
-                        float quoteQty, quotePages;
-                        if (float.TryParse(((FormQuoteAdd)Owner).PrintProcessQuantity.Text, out quoteQty) && float.TryParse(((FormQuoteAdd)Owner).PlateNumber.Text, out quotePages))
-                            ((FormQuoteAdd)Owner).txtyssl_print.Text = Convert.ToString(quoteQty * quotePages);
+                        ProductPrice.SetCopiesTimesPages(((FormQuoteAdd)Owner).txtyssl_print, ((FormQuoteAdd)Owner).PrintProcessQuantity.Text, ((FormQuoteAdd)Owner).PlateNumber.Text);
                         break;
                 }
             }

@@ -35,6 +35,17 @@ namespace SOLROTIA
         }
 
         // 印前、制版、纸张、印费、印后价格表（SOLROTIAPrice1..5）的起价与成本单价
+        /// <summary>
+        /// For the 与印品数量*页数成正比 rule: writes copies × pages into the quantity box, e.g. 500
+        /// copies of 16 pages gives 8000. When either figure is blank or not a number, the box is
+        /// left as it is.
+        /// </summary>
+        public static void SetCopiesTimesPages(System.Windows.Forms.Control quantity, string copies, string pages)
+        {
+            float c, p;
+            if (float.TryParse(copies, out c) && float.TryParse(pages, out p))
+                quantity.Text = System.Convert.ToString(c * p);
+        }
         public static float PreStartPrice(string strproduct)
         {
             return Lookup("起价", "SOLROTIAPrice1", "产品编号", strproduct);
