@@ -32,11 +32,7 @@ namespace Pricing
                        CopyDataFile(connection.mdbpath, path);
                    }
                }
-               catch (IOException s)
-               {
-                   MessageBox.Show("数据自动备份失败，请到菜单系统设置->其他参数设置中填写数据备份的文件夹！"+s.ToString());
-               }
-               catch (ArgumentException s)
+               catch (Exception s) when (s is IOException || s is ArgumentException)
                {
                    MessageBox.Show("数据自动备份失败，请到菜单系统设置->其他参数设置中填写数据备份的文件夹！"+s.ToString());
                }
@@ -98,11 +94,7 @@ namespace Pricing
                        dbconnect.UpdateBySql("BACKUP DATABASE dpssql TO DISK = '" + path.Replace("'", "''") + "\\" + DateTime.Today.Date.ToString("yyyyMMdd") + ".bak '");
                    }
                }
-               catch (IOException s)
-               {
-                   MessageBox.Show("数据自动备份失败。解决办法：1、请到菜单系统设置->其他参数设置中修改数据备份的文件夹！2、设置服务器的备份目录访问权限！" + s.ToString());
-               }
-               catch (ArgumentException s)
+               catch (Exception s) when (s is IOException || s is ArgumentException)
                {
                    MessageBox.Show("数据自动备份失败。解决办法：1、请到菜单系统设置->其他参数设置中修改数据备份的文件夹！2、设置服务器的备份目录访问权限！" + s.ToString());
                }
