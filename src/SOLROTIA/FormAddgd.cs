@@ -2218,16 +2218,6 @@ namespace SOLROTIA
                             if (dbc.InsertBySql(sqlstr7) == "ok")
                             {
                                 SOLROTIA.connection.aqsj("新开工单", "添加", sqlstr);
-                                if (SOLROTIA.connection.DataType == DataType.Access)
-                                {
-                                    sqlstr = "select 订单号 from [SOLROTIAOrder] where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期=#" + this.dtjdrq.Value + "# order by 订单号 desc";
-                                }
-                                else
-                                {
-                                    sqlstr = "select 订单号 from [SOLROTIAOrder] where 业务员='" + sqlText(this.txtjdr.Text.Trim()) + "' and 接单日期='" + this.dtjdrq.Value + "' order by 订单号 desc";
-                                }
-                                dbc.FillDataset(sqlstr, "zdsb", dataset);
-                                this.curgdid = dataset.Tables["zdsb"].Rows[0][0].ToString();
                                 MessageBox.Show("该工作完成");
                                 if (GrantSOLROTIA.dygd == 0)
                                 {
