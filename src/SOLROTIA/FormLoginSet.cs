@@ -71,15 +71,15 @@ namespace SOLROTIA
 			SymmetricMethod sp=new SymmetricMethod();//加密解密类
 			//连接网络数据库
 			IniFile ini=new IniFile(Application.StartupPath+"\\"+"config.ini");
-			// Each entry is decrypted with the same SymmetricMethod that cmdok_Click uses to
-			// encrypt it. Changing the cipher on one side only makes the saved values unreadable.
-			string localhost=sp.Decrypto(ini.ReadInivalue("Server","IP"));//解密取出
-			string database=sp.Decrypto(ini.ReadInivalue("Server","Database"));
-			string user=sp.Decrypto(ini.ReadInivalue("Server","User"));
-			string pass=sp.Decrypto(ini.ReadInivalue("Server","Pass"));
-
 			try
 			{
+				// Each entry is decrypted with the same SymmetricMethod that cmdok_Click uses to
+				// encrypt it. Changing the cipher on one side only makes the saved values unreadable.
+				string localhost=sp.Decrypto(ini.ReadInivalue("Server","IP"));//解密取出
+				string database=sp.Decrypto(ini.ReadInivalue("Server","Database"));
+				string user=sp.Decrypto(ini.ReadInivalue("Server","User"));
+				string pass=sp.Decrypto(ini.ReadInivalue("Server","Pass"));
+
 				//连接SQL数据库  
 				connection.sqlconnectionstring="server="+localhost+";database="+database+";uid="+user+";pwd="+pass+";";
 				// A new connection is needed here because the one from the constructor was built

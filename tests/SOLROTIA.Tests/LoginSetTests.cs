@@ -31,6 +31,8 @@ namespace SOLROTIA.Tests
         public void TestConnectionSaysOkOnceTheSchemaIsCreated()
         {
             FormLoginSet form = new FormLoginSet();
+            new IniFile(Application.StartupPath + "\\config.ini").WriteInivalue("Server", "IP", "?");
+            Assert.StartsWith("测试连接不成功!", Assert.Single(Ui.Click(form, "cmdtest_Click")));
             Ui.Set(form, "txtip", "127.0.0.1," + Db.Port);
             Ui.Set(form, "txtdatabase", "settings" + System.Guid.NewGuid().ToString("N"));
             Ui.Set(form, "txtuser", "sa");
