@@ -126,7 +126,7 @@ namespace Pricing
                 txttcje.Text=dataset.Tables["zdsb"].Rows[0]["提成金额"].ToString();
                 
                 combwczt.Text=dataset.Tables["zdsb"].Rows[0]["完成状态"].ToString();
-                dtsjrq.Value = DateTime.Parse(dataset.Tables["zdsb"].Rows[0]["完成日期"].ToString());
+                dtwcrq.Value = DateTime.Parse(dataset.Tables["zdsb"].Rows[0]["完成日期"].ToString());
                 txtbz.Text=dataset.Tables["zdsb"].Rows[0]["备注"].ToString();
                 // The flag is compared to the text of a stored boolean. "True" switches the button
                 // to undo the review.
@@ -202,7 +202,7 @@ namespace Pricing
                 txttcje.Text = dataset.Tables["zdsb"].Rows[0]["提成金额"].ToString();
 
                 combwczt.Text = dataset.Tables["zdsb"].Rows[0]["完成状态"].ToString();
-                dtsjrq.Value = DateTime.Parse(dataset.Tables["zdsb"].Rows[0]["完成日期"].ToString());
+                dtwcrq.Value = DateTime.Parse(dataset.Tables["zdsb"].Rows[0]["完成日期"].ToString());
                 txtbz.Text = dataset.Tables["zdsb"].Rows[0]["备注"].ToString();
                 if (dataset.Tables["zdsb"].Rows[0]["是否审核"].ToString() == "True")
                 { ReviewButton.Text = "反审"; }

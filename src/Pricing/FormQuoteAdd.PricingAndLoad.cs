@@ -117,9 +117,7 @@ namespace Pricing
 								    actualAmount.Text=dataset.Tables["zdsb"].Rows[0]["实结金额"].ToString(); 
 								    commissionAmount.Text=dataset.Tables["zdsb"].Rows[0]["提成金额"].ToString(); 
 						            completionStatus.Text=dataset.Tables["zdsb"].Rows[0]["完成状态"].ToString();  
-							        // actualDate is assigned twice, so the 完成日期 value overwrites
-							        // the 实结日期 value loaded above.
-							        actualDate.Value=(System.DateTime.Parse(dataset.Tables["zdsb"].Rows[0]["完成日期"].ToString()));
+							        completionDate.Value=(System.DateTime.Parse(dataset.Tables["zdsb"].Rows[0]["完成日期"].ToString()));
 								    remark.Text=dataset.Tables["zdsb"].Rows[0]["备注"].ToString();
 
 				                   // An already-reviewed quote turns the review button into the
