@@ -35,6 +35,22 @@ namespace Pricing
         }
 
         /// <summary>
+        /// Reads every flag cell of the in-memory detail rows, so a cell that cannot be read
+        /// throws here, before anything is written.
+        /// </summary>
+        private void CheckDetailFlags()
+        {
+            foreach (string t in new string[] { "SOLROTIAQuoteDetail_pre", "SOLROTIAQuoteDetail_plate", "SOLROTIAQuoteDetail_after" })
+                foreach (DataRow dr in dataset1.Tables[t].Rows)
+                    bool.Parse(dr["打折"].ToString());
+            foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_print"].Rows)
+            {
+                bool.Parse(dr["自带纸"].ToString());
+                bool.Parse(dr["印刷打折"].ToString());
+            }
+        }
+
+        /// <summary>
         /// Saves the form. If selform is "修改", the existing quote curgdid is updated. If it is
         /// "收款", nothing is saved. Any other value inserts a new quote. In both saving paths the
         /// four detail tables are then rebuilt from dataset1.
@@ -117,6 +133,7 @@ namespace Pricing
                     sql = sql + "备注='" + SqlText(remark.Text) + "' where 订单号=" + curgdid;
                     // The detail rows are only touched after the header update reports "ok". If
                     // the header update fails, the stored details stay as they were.
+                    CheckDetailFlags();
                     if (databaseConnection.InsertBySql(sql) == "ok")
                     {
                         ///删除原有细节记录
@@ -144,9 +161,9 @@ namespace Pricing
                             // loop moves on, so earlier rows stay in the table.
                             foreach (DataRow dr in dataset1.Tables["SOLROTIAQuoteDetail_pre"].Rows)
                             {
-                                // bool.Parse needs 打折 to read "True" or "False". An empty or
-                                // DBNull value throws, the exception goes to the catch block, and
-                                // the remaining rows are not inserted.
+                                // bool.Parse needs 打折 to read "True" or "False". CheckDetailFlags
+                                // has already read every flag, so an empty or DBNull value threw
+                                // before the old rows were deleted.
                                 sqll1 = " insert into [SOLROTIAQuoteDetail1](订单号,产品编号,产品名称,规格,颜色,单位,单价,数量,打折) values(" + curgdid + ",'" +
                                 SqlText(dr["产品编号"]) + "','" + SqlText(dr["产品名称"]) + "','" + SqlText(dr["规格"]) + "','" +
                                 SqlText(dr["颜色"]) + "','" + SqlText(dr["单位"]) + "','" + SqlText(dr["单价"]) + "','" + SqlText(dr["数量"]) + "'," + (bool.Parse(dr["打折"].ToString()) ? "true" : "false") + ");";
